@@ -187,6 +187,35 @@ namespace ElbeRa.Classes.Data
             return (success, tr);
             }
 
+        /// <summary>
+        /// Sends a log entry (e.g. a login) as ticket for the current user, like
+        /// GenerateExceptionTicket but without an exception.
+        /// </summary>
+        public async Task<(bool success, TicketResponseModel respTicket)> GenerateLogTicket(string subject,
+                                                                                                 string method,
+                                                                                                 int priority = 1,
+                                                                                                 int status = 2)
+            {
+            FormModel formModel = new FormModel()
+                {
+                Email = RenviniaElearning.CurrentUser?.Email ?? "",
+                UserData = "",
+                ProblemDescription = $"Log:{subject}",
+                Subject = $"{subject} </br>method:{method}",
+                ConnectionStatus = RenviniaElearning.RenviniaStatus.OnlineStatus.ToString(),
+                FormType = "",
+                Category = "Log",
+                Topic = "App",
+                DeviceDescription = "",
+                NegativeFeedback = "",
+                PositiveFeedback = "",
+                Satisfaction = "",
+                SystemInformation = JsonConvert.SerializeObject(RenviniaElearning.SystemInfo)
+                };
+
+            return await RenviniaElearning.FdManager.CreateTicket(formModel, priority, status);
+            }
+
         public void ShowSendStatus(bool success, TicketResponseModel trm)
             {
             // trm is dereferenced here before the null check below, so a null trm with success

@@ -105,13 +105,23 @@ namespace ElbeRa.Classes.Data
                 }
             else // Else, persist the ticket in RENVINIA Reader's database
                 {
-                // Only the description, subject, email, priority and status are kept offline;
-                // feedback, category, topic, device details and the attachment are not stored.
+                // The form fields are kept with the ticket, so FreshDeskHelper.GetUnsentTickets can
+                // send it later; the attachment is not stored.
                 TicketResponseModel trm = new TicketResponseModel()
                     {
                     description_text = form.ProblemDescription,
                     subject = form.Subject,
                     email = form.Email,
+                    UserData = form.UserData,
+                    ProblemDescription = form.ProblemDescription,
+                    ConnectionStatus = form.ConnectionStatus,
+                    FormType = form.FormType,
+                    Category = form.Category,
+                    Topic = form.Topic,
+                    DeviceDescription = form.DeviceDescription,
+                    NegativeFeedback = form.NegativeFeedback,
+                    PositiveFeedback = form.PositiveFeedback,
+                    Satisfaction = form.Satisfaction,
                     RenviniaId = RenviniaElearning.CurrentUser.RenviniaId,
                     priority = priority,
                     status = status,

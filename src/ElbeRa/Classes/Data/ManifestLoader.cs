@@ -8,7 +8,6 @@ using ElbeRa.Classes.Helper;
 using Windows.Storage;
 using static ElbeRa.RenviniaElearning;
 using ElbeRa.Classes.DataModel;
-using Type = ElbeRa.Classes.DataModel.Type;
 using Microsoft.Toolkit.Uwp.Helpers;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
@@ -121,6 +120,7 @@ namespace ElbeRa.Classes.Data
             if (await StorageFileHelper.FileExistsAsync(LocalFolder, "manifest.json"))
             {
                 StorageFile? storageManifest = await LocalFolder.GetFileAsync("manifest.json");
+                LocalManifestResult = ManifestResult.Stored;
                 _manifestOk = await manifestParser.Parse(storageManifest);
                 
                 FireCompleted(new EventArgs());
@@ -132,7 +132,7 @@ namespace ElbeRa.Classes.Data
         /// <summary>
         /// Returns filled up Lists of all databases with courses, archived and activity (extra)
         /// </summary>
-        public async Task<bool> GetOnlineManifest(bool skipFaciltatorUnitParsing, bool calledFromLibrary)
+        public async Task<bool> GetOnlineManifest(bool skipFaciltatorUnitParsing, bool calledFromLibrary = false)
         {
             /*
              * 1. local fileexists - yes = continue :no continue
@@ -142,17 +142,17 @@ namespace ElbeRa.Classes.Data
              * 3. if fail:
              * 3.2 check if manifest is stored and than continue, else - cancel
              */
-            if (OfflineMode == false && HasInternet == true)
+            if (RenviniaElearning.RenviniaStatus.OfflineMode == false && RenviniaElearning.RenviniaStatus.HasInternet == true)
             {
                 CalledFromLibrary = calledFromLibrary;
 
                 // Local network is used when the device is on the local net with LocalNetwork
                 // status, or when the status is LocalNetworkOffline.
-                _useLocalNetwork = (IsLocalNet && RenviniaStatus.OnlineStatus == OnlineStatus.LocalNetwork) ||
-                                   RenviniaStatus.OnlineStatus == OnlineStatus.LocalNetworkOffline;
+                _useLocalNetwork = (RenviniaElearning.RenviniaStatus.IsLocalNet && RenviniaElearning.RenviniaStatus.OnlineStatus == OnlineStatus.LocalNetwork) ||
+                                   RenviniaElearning.RenviniaStatus.OnlineStatus == OnlineStatus.LocalNetworkOffline;
 
-                if ((RenviniaStatus.QualifiedForOnlineManifest && IgnoreOnlineManifest == false) ||
-                    (RenviniaStatus.OnlineStatus == OnlineStatus.Emergency && IgnoreEmergencyMode == true))
+                if ((RenviniaElearning.RenviniaStatus.QualifiedForOnlineManifest && IgnoreOnlineManifest == false) ||
+                    (RenviniaElearning.RenviniaStatus.OnlineStatus == OnlineStatus.Emergency && IgnoreEmergencyMode == true))
                 {
                     var allgood = false;
                     var manifest = string.Empty;
@@ -198,6 +198,8 @@ namespace ElbeRa.Classes.Data
                             // telemetry handle it.
                             if (storageManifest == null) throw new FileLoadException("Didn't get a manifest.json!");
 
+                            LocalManifestResult = ManifestResult.New;
+
                             _manifestOk = await manifestParser.Parse(storageManifest, skipFaciltatorUnitParsing);
                         }
                         catch (FileLoadException exception)
@@ -231,7 +233,7 @@ namespace ElbeRa.Classes.Data
                 }
 
                 //Connected but checking if offline is selected
-                if (OfflineMode && RenviniaStatus.ManualOfflineMode)
+                if (RenviniaElearning.RenviniaStatus.OfflineMode && RenviniaElearning.RenviniaStatus.ManualOfflineMode)
                 {
                     goto OFFLINE;
                 }
@@ -250,6 +252,7 @@ namespace ElbeRa.Classes.Data
                     StorageFile? storageManifest =
                         await LocalFolder.GetFileAsync("manifest.json");
                     // Facilitator unit parsing is never skipped when the stored copy is used.
+                    LocalManifestResult = ManifestResult.Stored;
                     _manifestOk = await manifestParser.Parse(storageManifest, false);
                     FireCompleted(EventArgs.Empty);
                     return true;
@@ -264,7 +267,7 @@ namespace ElbeRa.Classes.Data
             // on _manifestOk from an earlier load on this same instance.
             OFFLINE:
             {
-                if (OfflineMode && RenviniaStatus.ManualOfflineMode)
+                if (RenviniaElearning.RenviniaStatus.OfflineMode && RenviniaElearning.RenviniaStatus.ManualOfflineMode)
                 {
                     _manifestOk = true;
                     FireCompleted(EventArgs.Empty);

@@ -168,7 +168,7 @@ namespace ElbeRa.Classes.Data
                 {
                     // Pictures are downloaded only in the two local-network states. In other
                     // states the method relies on pictures already cached.
-                    if (RenviniaElearning.RenviniaStatus.OnlineStatus == OnlineStatus.LocalNetworkOnline || RenviniaElearning.RenviniaStatus.OnlineStatus == OnlineStatus.LocalNetworkOffline)
+                    if (RenviniaElearning.RenviniaStatus.OnlineStatus == OnlineStatus.LocalNetwork || RenviniaElearning.RenviniaStatus.OnlineStatus == OnlineStatus.LocalNetworkOffline)
                     {
                         if (!string.IsNullOrEmpty(student.ProfileImage) && student.ProfileImage != "")
                         {
@@ -965,7 +965,7 @@ namespace ElbeRa.Classes.Data
         /// <summary>
         /// The flag is stored before parsing because ParseUnits reads SkipUnitParsing.
         /// </summary>
-        public async Task<bool> Parse(StorageFile file, bool skipFacilitatorUnitParsing)
+        public async Task<bool> Parse(StorageFile file, bool skipFacilitatorUnitParsing = false)
         {
             SkipUnitParsing = skipFacilitatorUnitParsing;
 
@@ -998,7 +998,7 @@ namespace ElbeRa.Classes.Data
             if (force
                 || RenviniaElearning.RenviniaStatus.OfflineMode
                 || RenviniaElearning.RenviniaStatus.ManualOfflineMode
-                || RenviniaElearning.RenviniaStatus.OnlineStatus == OnlineStatus.UwpOffline
+                || RenviniaElearning.RenviniaStatus.OnlineStatus == OnlineStatus.Offline
                 || RenviniaElearning.SimulateEmergencyMode)
             {
                 try

@@ -46,6 +46,10 @@ namespace ElbeRa.Classes.Data
         public string User = "";
         public string Pass = "";
         public string switchUser = "";
+        /// <summary>
+        /// The body of the last successful login response (JSON); MainPage reads the user from it.
+        /// </summary>
+        public string AccessCredentials = "";
 
         public void Init()
         {
@@ -120,6 +124,7 @@ namespace ElbeRa.Classes.Data
                         {
                             RenviniaElearning.AccessToken = data["token"].ToString();
                             RenviniaElearning.RefreshToken = data["refresh_token"].ToString();
+                            AccessCredentials = content;
                         }
                         catch (NullReferenceException ex)
                         {
@@ -330,6 +335,17 @@ namespace ElbeRa.Classes.Data
             }
             return false;
 
+        }
+
+        /// <summary>
+        /// Checks the logged-in user against the server. With loadUserData set, the user's data is
+        /// fetched and becomes CurrentUser (GetUserData); otherwise this only tells whether
+        /// CurrentUser is the user with userId.
+        /// </summary>
+        public async Task<bool> CheckUser(string userId, bool loadUserData)
+        {
+            if (!loadUserData) return RenviniaElearning.CurrentUser?.Id == userId;
+            return await GetUserData();
         }
 
         public async Task<bool> RefreshToken()

@@ -36,4 +36,30 @@ namespace ElbeRa.Classes.DataModel
         public bool HasUnits { get; set; }
         public List<string> FacilitatorEmails { get; set; }
     }
+
+    /// <summary>
+    /// The unit a student is on now, with dates in invariant-culture form.
+    /// </summary>
+    public class StudenCurrentUnit
+    {
+        public string Title { get; set; }
+        public string StartDate { get; set; }
+        public string EndDate { get; set; }
+    }
+
+    public class StudentUnitItem
+    {
+        public string Id { get; set; }
+        public string Title { get; set; }
+        public string Progress { get; set; }
+        public List<StudentTaskItem> Tasks { get; set; }
+    }
+
+    public class StudentTaskItem
+    {
+        public string Id { get; set; }
+        public string Type { get; set; }
+        public string StatusColor { get; set; }
+        public string Outlined { get; set; }
+    }
 }

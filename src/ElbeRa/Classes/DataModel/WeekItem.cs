@@ -10,7 +10,6 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media;
 using ElbeRa.Classes.Data;
 using ElbeRa.Classes.Helper;
-using ElbeRa.Classes.Windows;
 using myGallery.Common;
 using Newtonsoft.Json;
 using Quavodor.Helpers;

@@ -1,0 +1,33 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Quavodor.Helpers;
+using Windows.Networking.Connectivity;
+
+namespace ElbeRa.Classes.Helper
+{
+    /// <summary>
+    /// Detects the local network ("is_private_network") in which the local server is reachable.
+    /// </summary>
+    public static class DetectPrivateNetwork
+    {
+        private const string LocalServerHost = "local-server.example";
+
+        /// <summary>
+        /// True when the local server answers, i.e. the device is in the local network.
+        /// </summary>
+        public static async Task<bool> IsRenviniaLocalNetwork()
+        {
+            return await NetworkCheck.PingUrl(LocalServerHost);
+        }
+
+        /// <summary>
+        /// True when any network connection is up, with or without internet.
+        /// </summary>
+        public static Task<bool> LocalNetWorkAvailable()
+        {
+            var connected = NetworkInformation.GetConnectionProfiles()
+                .Any(profile => profile.GetNetworkConnectivityLevel() != NetworkConnectivityLevel.None);
+            return Task.FromResult(connected);
+        }
+    }
+}
