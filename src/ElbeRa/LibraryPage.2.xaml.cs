@@ -15,7 +15,7 @@ using Windows.UI.Popups;
 using ElbeRa.Classes;
 using ElbeRa.Classes.DataModel;
 using ElbeRa.Classes.Helper;
-using ElbeRa.Classes.RenviniaElearning;
+using static ElbeRa.RenviniaElearning;
 using System.ComponentModel;
 using Windows.ApplicationModel.Resources.Core;
 using Windows.UI;
@@ -26,7 +26,6 @@ using Color = Windows.UI.Color;
 using Windows.Graphics.Display;
 using Microsoft.Toolkit.Uwp.UI;
 using Microsoft.Toolkit.Uwp.UI.Animations;
-using ElbeRa.Classes.RenviniaElearning.Download;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media.Animation;
 using Windows.UI.Xaml.Markup;
@@ -71,10 +70,10 @@ namespace ElbeRa
         {
             coursesParsed = RenviniaElearning.manifestParser.CoursesParsed;
        
-            // tickCount only advances for a New local manifest. For any other result the first
-            // branch of the condition never fires, and only a progress of 100 or more triggers a
-            // refresh.
-            if(RenviniaElearning.LocalManifestResult == ManifestResult.New)
+            // tickCount only advances while the local manifest is new, i.e. no content has been
+            // loaded on this install yet. Otherwise the first branch of the condition never fires,
+            // and only a progress of 100 or more triggers a refresh.
+            if(RenviniaElearning.LocalSettings.Values["contentPresent"] == null)
                 tickCount++;
             
             // With 120 total courses and 30 parsed, the target is 25; the bar moves only if it is
@@ -216,7 +215,7 @@ namespace ElbeRa
 
         public async Task<bool> GetOfflineManifest()
         {
-            return await CreateWebRequestHelper.HandleOfflineManifest();          
+            return await RenviniaElearning.manifestLoader.GetOfflineManifest();          
         }
 
         /// <summary>
@@ -346,11 +345,11 @@ namespace ElbeRa
                 // by else, a downloaded unit with an empty file is opened twice.
                 if (week.CurrentFile == "")
                 {
-                    await CommandBarPrimaryOpenClicked(week);
+                    LibraryManager.WeekItemInteraction(week, null);
                 }
                 if (week.Downloaded)
                 {
-                    await CommandBarPrimaryOpenClicked(week);
+                    LibraryManager.WeekItemInteraction(week, null);
                 }
                 else
                 {                   

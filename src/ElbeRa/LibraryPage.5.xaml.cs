@@ -18,7 +18,7 @@ namespace ElbeRa
     using Windows.UI.Xaml.Media.Animation;
     using Windows.UI.Xaml.Navigation;
     using Classes.DataModel;
-    using Common;
+    using Microsoft.AppCenter.Analytics;
     using Microsoft.Toolkit.Uwp.UI.Animations;
 
     public sealed partial class LibraryPage : Page, INotifyPropertyChanged
@@ -31,6 +31,7 @@ namespace ElbeRa
         /// <param name="e">Event data that describes how this page was reached. The Parameter property is typically used to configure the page.</param>
         protected override async void OnNavigatedTo(NavigationEventArgs e)
         {
+            Analytics.TrackEvent("Library", new Dictionary<string, string> { { "Language", Windows.Globalization.ApplicationLanguages.PrimaryLanguageOverride } });
             NavigationHelper.OnNavigatedTo(e);
             // The page is kept in the frame cache, so fields such as archiveActive and the bound
             // collections survive between visits. That is why the visibility and archive state are
@@ -251,6 +252,21 @@ namespace ElbeRa
 
             CleanupExtras(false);
             Bindings.Update();
+
+            if (ComboWeeks != null)
+            {
+                // The handler is attached only to the collection present at this moment. Replacing
+                // ComboWeeks raises its own notification through the setter.
+                ComboWeeks.CollectionChanged += (s, ev) => NotifyPropertyChanged("ComboWeeks");
+            }
+
+            if (Archived != null)
+            {
+                Archived.CollectionChanged += (s, ev) => NotifyPropertyChanged("Archived");
+            }
+
+            // Set last, so the next arrival reuses the parser's lists.
+            RenviniaElearning.LibraryInitialized = true;
         }
 
         /// <summary>

@@ -1,12 +1,6 @@
 using Ionic.Zip;
 using ElbeRa.Classes;
 using ElbeRa.Classes.DataModel;
-using ElbeRa.Classes.MarcelloDB.Exceptions;
-using ElbeRa.Models;
-using ElbeRa.Modules;
-using ElbeRa.Renderer;
-using ElbeRa.UserControls.BottomMenuNavigationControl;
-using ElbeRa.Util;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.Toolkit.Uwp.UI.Animations;
 using Newtonsoft.Json;
@@ -36,125 +30,6 @@ namespace ElbeRa
 {
     public sealed partial class LibraryPage : Page, INotifyPropertyChanged
     {
-        #region Overridden Functions
-        #region Override Navigation Functions
-
-        /// <summary>
-        /// Invoked when this page is about to be displayed in a Frame.
-        /// </summary>
-        /// <param name="e">Event data that describes how this page was reached.
-        /// This parameter is typically used to configure the page.</param>
-        protected override async void OnNavigatedTo(NavigationEventArgs e)
-        {
-            Analytics.TrackEvent("Library", new Dictionary<string, string> { { "Language", RenviniaElearning.LangParameter } });
-            DownloadPercentage_.Text = "100%";
-
-            if (e.Parameter != null)
-            {
-                try
-                {
-                    CourseItem requestedCourse = e.Parameter as CourseItem;
-                    if (requestedCourse != null)
-                    {
-                        ((UIElement)RootProgressHolder).Visibility = Visibility.Collapsed;
-                        // This finds the instance held in Courses by UniqueId, so the selection
-                        // uses the bound object. No match gives null, and SelectCourse then
-                        // returns without changing the view.
-                        await SelectCourse((from course in Courses
-                                            where course != null && course.UniqueId == requestedCourse.UniqueId
-                                            select course).FirstOrDefault());
-                    }
-                    else
-                    {
-                        // A parameter that is neither a CourseItem nor valid JSON makes Parse
-                        // throw. The empty catch below then ignores it and navigation goes on.
-                        JsonObject jso = JsonObject.Parse(e.Parameter as string);
-                        // Each dialog is awaited, so "Redirect2" only opens after the "Redirect"
-                        // dialog is closed. Only one MessageDialog can be shown at a time.
-                        if (((IDictionary<string, IJsonValue>)jso).ContainsKey("Redirect") && !string.IsNullOrEmpty(jso["Redirect"].GetString()))
-                        {
-                            await new MessageDialog(jso["Redirect"].GetString()).ShowAsync();
-                        }
-                        if (((IDictionary<string, IJsonValue>)jso).ContainsKey("Redirect2") && !string.IsNullOrEmpty(jso["Redirect2"].GetString()))
-                        {
-                            await new MessageDialog(jso["Redirect2"].GetString()).ShowAsync();
-                        }
-                    }
-                }
-                catch { }
-            }
-            // This runs only on the first arrival after start, and only once the parser exists.
-            // The call at the end of this method runs on every arrival.
-            if (!RenviniaElearning.LibraryInitialized && RenviniaElearning.manifestParser != null)
-            {
-                await AddExtrasToStart(true);
-            }
-            if (RenviniaElearning.manifestParser != null)
-            {
-                // This calls the all-loaded handler directly, so the list is rebuilt on every
-                // arrival, even when the parser finished before this page was shown.
-                ManifestParser_AllCourseLoaded(RenviniaElearning.manifestParser, new EventArgs(), RenviniaElearning.manifestParser.NumTotalCourses);
-            }
-
-            if (RenviniaElearning.RenviniaStatus.OnlineStatus == OnlineStatus.Offline)
-            {
-                // The flag is set before the attempt. Only a successful attempt switches this page
-                // to the local network and starts the next pending unit.
-                RenviniaElearning.LocalNetworkActive = true;
-                if (RenviniaElearning.TryActiveLocalNetwork())
-                {
-                    useLocalNetwork = true;
-                    await DownloadManager.DownloadNextUnit();
-                }
-            }
-            // Online work needs pre-caching enabled. Emergency or offline work needs local
-            // pre-caching enabled. DownloadUpdates is not awaited.
-            bool isAbleToProcessOnline = RenviniaElearning.RenviniaStatus.OnlineStatus == OnlineStatus.Online && RenviniaElearning.RenviniaStatus.PreCachingStatus == PrecachingStatus.Enabled;
-            bool isAbleToProcessLocal = (RenviniaElearning.RenviniaStatus.OnlineStatus == OnlineStatus.Emergency || RenviniaElearning.RenviniaStatus.OnlineStatus == OnlineStatus.Offline) && RenviniaElearning.RenviniaStatus.LocalPrecachingStatus == PrecachingStatus.Enabled;
-            if (isAbleToProcessOnline || isAbleToProcessLocal)
-            {
-                DownloadManager.DownloadUpdates();
-            }
-            await AddExtrasToStart(false);
-
-            if (ComboWeeks != null)
-            {
-                // The handler is attached only to the collection present at this moment. Replacing
-                // ComboWeeks raises its own notification through the setter.
-                ComboWeeks.CollectionChanged += (s, ev) =>
-                {
-                    NotifyPropertyChanged("ComboWeeks");
-                    NotifyPropertyChanged("ComboWeekItems");
-                };
-            }
-
-            if (Archived != null)
-            {
-                Archived.CollectionChanged += (s, ev) =>
-                {
-                    NotifyPropertyChanged("Archived");
-                    NotifyPropertyChanged("ArchivedCourseItems");
-                };
-            }
-
-            DragDropHelper.AddDragDropHandler(this);
-
-            InitializeNetworkListener();
-
-            Window.Current.CoreWindow.KeyDown += async (obj, ev) =>
-            {
-                // F5 reloads the library and its courses.
-                if (ev.VirtualKey == Windows.System.VirtualKey.F5)
-                {
-                    await ReloadLibraryAndCourses();
-                }
-            };
-            // Set last, so the first-arrival branch above runs once and the missing-file
-            // relabelling in checkForDownloadedUnitsInCourse is skipped afterwards.
-            RenviniaElearning.LibraryInitialized = true;
-        }
-        #endregion
-        #endregion
         #region Variables
         public NavigationHelper NavigationHelper { get; }
         /// <summary>
@@ -185,6 +60,7 @@ namespace ElbeRa
         private bool archiveActive;
 
         private int totalCourses;
+        private int tickCount;
 
         private CourseItem preselectedCourseItem;
         private ObservableCollection<CourseItem> _courses;
@@ -198,6 +74,10 @@ namespace ElbeRa
         public float CoursesProgress { get { return _coursesProgress; } set { if (_coursesProgress == value) { return; } _coursesProgress = value; NotifyPropertyChanged(); } }
         private int _coursesParsed;
         public int coursesParsed { get { return _coursesParsed; } set { if (_coursesParsed == value) { return; } _coursesParsed = value; NotifyPropertyChanged(); } }
+        /// <summary>
+        /// Size of the weeks in ComboWeeks
+        /// </summary>
+        public double DownloadSize { get { return ComboWeeks?.Sum(week => week.DownloadSize) ?? 0; } }
         #endregion
 
         public LibraryPage()
@@ -225,29 +105,21 @@ namespace ElbeRa
         /// <param name="e">Event data</param>
         private async void ManifestLoaderOnCompleted(object sender, EventArgs e)
         {
-            // This runs once (_manifestOk), and only when online or when offline mode is
-            // simulated. CoursesProgress below is set to 100 either way.
-            if ((RenviniaElearning.RenviniaStatus.OnlineStatus != OnlineStatus.Offline || RenviniaElearning.SimulateOfflineMode) && !_manifestOk)
+            // This runs once (_manifestOk), and only when not offline. CoursesProgress below is
+            // set to 100 either way.
+            if (RenviniaElearning.RenviniaStatus.OnlineStatus != OnlineStatus.Offline && !_manifestOk)
             {
                 ((UIElement)CourseProgressHolder).Visibility = Visibility.Collapsed;
                 ((UIElement)RootProgressHolder).Visibility = Visibility.Collapsed;
-                // Warnings appear only after the library has been initialized once. Failed chunks
-                // take priority. Otherwise a list of two or fewer courses triggers the warning,
-                // and the count shown is then zero or less.
-                if (RenviniaElearning.manifestParser.NumFailedChunkFiles > 0 && RenviniaElearning.LibraryInitialized)
+                // Warnings appear only after the library has been initialized once: a list of two
+                // or fewer courses triggers the warning.
+                if (RenviniaElearning.manifestParser.Courses.Count <= 2 && RenviniaElearning.LibraryInitialized)
                 {
-                    var result = await new MessageDialog(RenviniaElearning.LngResources.GetString("manifestProcessWarning") + " (" + RenviniaElearning.manifestParser.NumFailedChunkFiles + ")  " + RenviniaElearning.LngResources.GetString("missedFiles2")).ShowAsync();
-                }
-                else
-                {
-                    if (RenviniaElearning.manifestParser.Courses.Count <= 2 && RenviniaElearning.LibraryInitialized)
-                    {
-                        var result = await new MessageDialog(RenviniaElearning.LngResources.GetString("manifestProcessWarning") + " (" + RenviniaElearning.manifestParser.NumFailedChunkFiles + ")").ShowAsync();
-                    }
+                    var result = await new MessageDialog(RenviniaElearning.loader.GetString("manifestProcessWarning")).ShowAsync();
                 }
                 _manifestOk = true;
                 // Unsubscribing keeps later manifest completions from reopening these dialogs.
-                DownloadManager.ManifestLoader.OnCompleted -= ManifestLoaderOnCompleted;
+                RenviniaElearning.manifestLoader.Completed -= ManifestLoaderOnCompleted;
             }
             CoursesProgress = 100f;
             RenviniaElearning.LibraryInitialized = true;
@@ -307,19 +179,13 @@ namespace ElbeRa
         /// <param name="item"></param>
         private async Task checkForDownloadedUnitsInCourse(CourseItem item)
         {
-            Analytics.TrackEvent("Library_checkForDownloadedUnitsInCourse", new Dictionary<string, string> { { "Language", RenviniaElearning.LangParameter } });
+            Analytics.TrackEvent("Library_checkForDownloadedUnitsInCourse", new Dictionary<string, string> { { "Language", Windows.Globalization.ApplicationLanguages.PrimaryLanguageOverride } });
             if (item != null)
             {
-                // These statuses all count as present on the device. If no week has one, the full
-                // list is shown; otherwise only courses with downloaded weeks are shown. Neither
-                // call is awaited by its result.
+                // If no week is downloaded, the full list is shown; otherwise only courses with
+                // downloaded weeks are shown. Neither call is awaited by its result.
                 var downloadedWeeks = (from week in item.Weeks
-                                       where week != null && (week.OnlineWeekStatus == OnlineWeekStatus.Online ||
-                                       week.OnlineWeekStatus == OnlineWeekStatus.OnlineDownloadPaused ||
-                                       week.OnlineWeekStatus == OnlineWeekStatus.Archived ||
-                                       week.OnlineWeekStatus == OnlineWeekStatus.Completed ||
-                                       week.OnlineWeekStatus == OnlineWeekStatus.Expired ||
-                                       week.OnlineWeekStatus == OnlineWeekStatus.OnlineMissingFiles)
+                                       where week != null && week.Downloaded
                                        select week).ToList();
                 if (downloadedWeeks != null && downloadedWeeks.Count == 0)
                 {
@@ -332,26 +198,10 @@ namespace ElbeRa
                 CoursesProgress = 100f;
                 _manifestOk = true;
                 int numItems = 0;
-                // This adds up the missing-file units of the listed courses. Example: two courses
-                // with 2 and 3 missing units give 5 in the dialog below. An empty list gives 0 and
-                // no dialog.
-                _courses.ToList().ForEach(c => numItems += c.NumUnitsMissingFiles);
-                // Before the first initialization, any week whose
-                // "<localNetworkDirectory>/<TargetFolder>/<Id>.czip" exists is relabelled
-                // CanDownload, so it can be fetched over the local network.
-                if (!RenviniaElearning.LibraryInitialized)
-                {
-                    foreach (CourseItem courseItem in _courses)
-                    {
-                        foreach (WeekItem weekItem in courseItem.Weeks)
-                        {
-                            if (file.fileExists(RenviniaElearning.localNetworkDirectory + "/" + weekItem.TargetFolder + "/" + weekItem.Id + ".czip"))
-                            {
-                                weekItem.OnlineWeekStatus = OnlineWeekStatus.CanDownload;
-                            }
-                        }
-                    }
-                }
+                // This adds up the units without available files of the listed courses. Example:
+                // two courses with 2 and 3 such units give 5 in the dialog below. An empty list
+                // gives 0 and no dialog.
+                _courses.ToList().ForEach(c => numItems += c.Weeks.Count(week => week.AvailableFiles.Count == 0));
 
                 if (_courses != null)
                 {
@@ -362,11 +212,11 @@ namespace ElbeRa
                         // general missing-files text.
                         if (RenviniaElearning.RenviniaStatus.OnlineStatus == OnlineStatus.Offline)
                         {
-                            result = await new MessageDialog(Utils.Utils.combineStrings(new string[] { numItems.ToString(), RenviniaElearning.LngResources.GetString("masteringMissingFilesLocal") })).ShowAsync();
+                            result = await new MessageDialog(string.Concat(new string[] { numItems.ToString(), RenviniaElearning.loader.GetString("masteringMissingFilesLocal") })).ShowAsync();
                         }
                         else
                         {
-                            result = await new MessageDialog(Utils.Utils.combineStrings(new string[] { numItems.ToString(), RenviniaElearning.LngResources.GetString("masteringMissingFiles") })).ShowAsync();
+                            result = await new MessageDialog(string.Concat(new string[] { numItems.ToString(), RenviniaElearning.loader.GetString("masteringMissingFiles") })).ShowAsync();
                         }
                     }
                 }
@@ -428,7 +278,7 @@ namespace ElbeRa
             ((UIElement)RootProgressHolder).Visibility = Visibility.Collapsed;
             ((UIElement)CourseProgressHolder).Visibility = Visibility.Collapsed;
 
-            // The mode is reset here and set again only from the course's Archived flag. This
+            // The mode is reset here and set again only from the course's Archive flag. This
             // means the combo box visibility in InitCollectionView follows the chosen course.
             archiveActive = false;
 
@@ -442,7 +292,7 @@ namespace ElbeRa
             // selection.
             for (var i = 0; i <= Courses.Count - 1; i++)
             {
-                if (Courses[i].UniqueId == preselectedCourse.UniqueId)
+                if (Courses[i].id == preselectedCourse.id)
                 {
                     index = i;
                 }
@@ -452,14 +302,14 @@ namespace ElbeRa
             {
                 for (var i = 0; i <= Extra.Count - 1; i++)
                 {
-                    if (Extra[i].UniqueId == preselectedCourse.UniqueId)
+                    if (Extra[i].id == preselectedCourse.id)
                     {
                         index = i;
                     }
                 }
             }
 
-            if (preselectedCourse.Archived == true)
+            if (preselectedCourse.Archive == true)
             {
                 archiveActive = true;
             }
@@ -522,7 +372,7 @@ namespace ElbeRa
                                                             where (DateTime.Today.CompareTo(Convert.ToDateTime(tmpArchived.EndDate)) <= 0)
                                                             orderby tmpArchived.Title
                                                             select tmpArchived);
-            Extra = new ObservableCollection<CourseItem>(from tmpExtra in RenviniaElearning.manifestParser.Extras
+            Extra = new ObservableCollection<CourseItem>(from tmpExtra in RenviniaElearning.manifestParser.Extra
                                                          orderby tmpExtra.Title
                                                          select tmpExtra);
 
@@ -536,11 +386,11 @@ namespace ElbeRa
             foreach (CourseItem c in RenviniaElearning.manifestParser.Courses)
             {
                 var result = from week in c.Weeks
-                             where week != null && week.OnlineWeekStatus != OnlineWeekStatus.CanDownload
+                             where week != null && week.Downloaded
                              select week;
 
-                // A course is kept when it has not ended and at least one week is past
-                // CanDownload. Null weeks are skipped here only. Archived and extra courses are
+                // A course is kept when it has not ended and at least one week is downloaded.
+                // Null weeks are skipped here only. Archived and extra courses are
                 // filtered the same way.
                 if (DateTime.Today.CompareTo(Convert.ToDateTime(c.EndDate)) <= 0 && result.Count() > 0)
                 {
@@ -551,7 +401,7 @@ namespace ElbeRa
             foreach (CourseItem c in RenviniaElearning.manifestParser.Archived)
             {
                 var result = from week in c.Weeks
-                             where week.OnlineWeekStatus != OnlineWeekStatus.CanDownload
+                             where week.Downloaded
                              select week;
                 if (DateTime.Today.CompareTo(Convert.ToDateTime(c.EndDate)) <= 0 && result.Count() > 0)
                 {
@@ -559,10 +409,10 @@ namespace ElbeRa
                 }
             }
 
-            foreach (CourseItem c in RenviniaElearning.manifestParser.Extras)
+            foreach (CourseItem c in RenviniaElearning.manifestParser.Extra)
             {
                 var result = from week in c.Weeks
-                             where week.OnlineWeekStatus != OnlineWeekStatus.CanDownload
+                             where week.Downloaded
                              select week;
                 if (DateTime.Today.CompareTo(Convert.ToDateTime(c.EndDate)) <= 0 && result.Count() > 0)
                 {
