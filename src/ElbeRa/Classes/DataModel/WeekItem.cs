@@ -81,6 +81,27 @@ namespace ElbeRa.Classes.DataModel
         public DownloadManager WeekDownloadManger { get; set; }
         [JsonIgnore]
         public CourseDataOperations WeekCourseDataOperations { get; set; }
+        /// <summary>
+        /// The stored course of this week, with its weeks attached as ManifestLoader does
+        /// </summary>
+        [JsonIgnore]
+        public CourseItem CourseParent
+        {
+            get
+            {
+                var course = Database.GetCourseItemById(ParentCourseId);
+                ManifestLoader.GetAssociatedWeeks(new List<CourseItem> { course });
+                return course;
+            }
+        }
+        [JsonIgnore]
+        public bool IsArchive
+        {
+            get
+            {
+                return Database.GetCourseItemById(ParentCourseId)?.Archive == true;
+            }
+        }
 
         private double _mDownloadSize;
 

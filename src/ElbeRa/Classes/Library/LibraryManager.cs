@@ -387,6 +387,41 @@ namespace ElbeRa.Classes.Library
 
         }
 
+        /// <summary>
+        /// Downloads each week of the list through DownloadWeek, on the UI thread, since callers
+        /// may run on a worker. DownloadWeek hands UpdateAvailable on to StartDownload.
+        /// </summary>
+        public async void Download(List<WeekItem> weeks, GridViewItem gvi, bool update)
+        {
+            await Windows.ApplicationModel.Core.CoreApplication.MainView.CoreWindow.Dispatcher.RunAsync(Windows.UI.Core.CoreDispatcherPriority.Normal, () =>
+            {
+                foreach (var week in weeks)
+                {
+                    week.UpdateAvailable = update;
+                    DownloadWeek(week, gvi);
+                }
+            });
+        }
+
+        /// <summary>
+        /// Deletes a downloaded week from its grid item, as DeleteWeek does
+        /// </summary>
+        public async void FlushWeek(WeekItem currentWeek, GridViewItem gvi)
+        {
+            await DeleteWeek(currentWeek, gvi);
+        }
+
+        /// <summary>
+        /// A single tap on a week: returns the settings button of its grid item in the library's
+        /// week grid, which carries the week's attached flyout; null if the item is not shown.
+        /// </summary>
+        public FrameworkElement OnNoneDoubleTap(WeekItem currentWeek)
+        {
+            var weekGrid = UIHelper.FindNameInSubtree<GridView>(NavViewHelper.NavView.Content as Frame, "ComboWeekGridview");
+            var gvi = weekGrid?.ContainerFromItem(currentWeek) as GridViewItem;
+            return UIHelper.FindNameInSubtree<FrameworkElement>(gvi, "btnSettings");
+        }
+
         public void debugItem(WeekItem currentWeek) {
 
         }
