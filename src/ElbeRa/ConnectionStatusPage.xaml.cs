@@ -1,8 +1,3 @@
-using ElbeRa.Model;
-using ElbeRa.Model.Bookmark;
-using ElbeRa.Models.Bookmark;
-using ElbeRa.Views.ModalPopup;
-using ElbeRa.ViewModels;
 using fenviLor.Common;
 using System.Net.NetworkInformation;
 using Windows.Storage;
@@ -12,16 +7,9 @@ using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
-using ElbeRa.Util;
 using System.Security.Cryptography;
 using Windows.UI.Xaml.Data;
-using ElbeRa.Common;
-using ElbeRa.Model.Message;
-using ElbeRa.Util.Network;
-using ElbeRa.Util.Data;
 using Windows.Graphics.Display;
-using ElbeRa.Util.Logic;
-using ElbeRa.Util.UI;
 
 namespace ElbeRa
 {

@@ -21,7 +21,7 @@ using Windows.UI.Xaml.Navigation;
 using fenviLor.Common;
 using ElbeRa.Classes;
 using ElbeRa.Classes.DataModel;
-using ElbeRa.Classes.Data.Database;
+using static ElbeRa.Classes.Data.Database;
 using ElbeRa.Classes.Helper;
 using System.Collections.ObjectModel;
 using Windows.ApplicationModel.Core;

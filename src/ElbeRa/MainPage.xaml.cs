@@ -25,7 +25,6 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
-using ElbeRa.Classes.Helper.Tickets;
 
 namespace ElbeRa
 {

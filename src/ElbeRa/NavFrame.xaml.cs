@@ -5,7 +5,6 @@ using System.Net.Mail;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using ElbeRa.Classes;
-using ElbeRa.Classes.Extensions;
 using ElbeRa.Classes.Helper;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
