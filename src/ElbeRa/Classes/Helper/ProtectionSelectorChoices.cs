@@ -23,4 +23,27 @@ namespace ElbeRa.Classes.Helper
             new ProtectionLevelSelectorInfo { DisplayName = "Encryption and authentication" , ProtectionLevel = DevicePairingProtectionLevel.EncryptionAndAuthentication},
         };
     }
+
+    /// <summary>
+    /// Which devices a watcher looks for: a device class, or a selector string (with the kind of
+    /// device information it returns) when Selector is set.
+    /// </summary>
+    public class DeviceSelectorInfo {
+        public string DisplayName { get; set; }
+        public DeviceClass DeviceClassSelector { get; set; }
+        public string Selector { get; set; }
+        public DeviceInformationKind Kind { get; set; }
+    }
+
+    /// <summary>
+    /// A device found by a DeviceWatcherHelper.
+    /// </summary>
+    public class DeviceInformationDisplay {
+        public DeviceInformationDisplay(DeviceInformation deviceInfo) {
+            DeviceInformation = deviceInfo;
+        }
+
+        public DeviceInformation DeviceInformation { get; }
+        public string Id => DeviceInformation.Id;
+    }
 }
