@@ -208,6 +208,26 @@ namespace ElbeRa
             ProceedToDashboard();
         }
 
+        /// <summary>
+        /// A login can complete while another screen of this page is open (the error, emergency or
+        /// offline screen, or the connection check). Those are closed, so the login screen with its
+        /// success panel is the one in view.
+        /// </summary>
+        private void handleScreens()
+        {
+            ErrorOfflinePanel.Visibility = Visibility.Collapsed;
+            EmergencyPanel.Visibility = Visibility.Collapsed;
+            OfflinePanel.Visibility = Visibility.Collapsed;
+            errorPanel.Visibility = Visibility.Collapsed;
+            SaintProgress.Visibility = Visibility.Collapsed;
+            SaintProgress.IsActive = false;
+
+            rootGrid.Opacity = 1;
+            LoginGrid.Visibility = Visibility.Visible;
+            LoginGrid.Opacity = 1;
+            LoginPanel.Visibility = Visibility.Visible;
+        }
+
         private void ProceedToDashboard()
         {
             RenviniaElearning.RenviniaStatus.StatusChanged -= RenviniaStatus_StatusChanged;
