@@ -624,6 +624,7 @@ namespace ElbeRa
 
                     await tempFolder.DeleteAsync(StorageDeleteOption.PermanentDelete);
 
+                    errorWwhileExtracting = true;
                     continue;
                 }
 
