@@ -11,6 +11,7 @@ using Windows.UI.Xaml.Media;
 using ElbeRa.Classes.Data;
 using ElbeRa.Classes.Helper;
 using ElbeRa.Classes.Windows;
+using myGallery.Common;
 using Newtonsoft.Json;
 using Quavodor.Helpers;
 using static Quavodor.Helpers.UIHelper;
@@ -21,7 +22,7 @@ namespace ElbeRa.Classes.DataModel
     /// Bindable state for one course week, stored locally through Database.WeekCollection. The UI
     /// element and the managers are marked JsonIgnore, so only plain data is serialized.
     /// </summary>
-    public class WeekItem : INotifyPropertyChanged
+    public class WeekItem : BindableBase, INotifyPropertyChanged
     {
         private bool _updateAvailable;
         public event PropertyChangedEventHandler PropertyChanged;
