@@ -186,7 +186,7 @@ namespace ElbeRa
             // both set; either one alone still allows the fetch.
             if (RenviniaElearning.RenviniaStatus.QualifiedForOnlineManifest && !(RenviniaElearning.RenviniaStatus.OfflineMode && RenviniaElearning.RenviniaStatus.ManualOfflineMode))
             {
-                await RenviniaElearning.manifestLoader.GetOnlineManifest(true, false);
+                await RenviniaElearning.manifestLoader.GetOnlineManifest(true);
             }
 
             // && binds tighter than ||, so this loads the offline manifest unless the user
