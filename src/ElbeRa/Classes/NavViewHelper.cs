@@ -77,11 +77,12 @@ namespace ElbeRa.Classes
         }
 
         /// <summary>
-        /// The visible menu item opening the given page (the first one if none is visible).
+        /// The visible menu item opening the given page without an argument (the first one if none
+        /// is visible).
         /// </summary>
         private static muxc.NavigationViewItem GetNavItemByPage(string pageName)
         {
-            var items = NavItems.Where(i => (i.Tag as string ?? "").Split('|')[0] == pageName).ToList();
+            var items = NavItems.Where(i => i.Tag as string == pageName).ToList();
             return items.FirstOrDefault(i => i.Visibility == Visibility.Visible) ?? items.FirstOrDefault();
         }
 
