@@ -20,6 +20,10 @@ namespace Microsoft.UI.Xaml.Controls
 
         public bool IsPaneOpen { get; set; }
 
+        public object SelectedItem { get; set; }
+
+        public bool IsBackEnabled { get; set; }
+
         public event TypedEventHandler<NavigationView, NavigationViewItemInvokedEventArgs> ItemInvoked;
 
         public event TypedEventHandler<NavigationView, NavigationViewSelectionChangedEventArgs> SelectionChanged;
