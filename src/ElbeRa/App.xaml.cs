@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using ElbeRa.Classes.Data;
 using ElbeRa.Classes.Library;
