@@ -70,10 +70,10 @@ namespace ElbeRa
         {
             coursesParsed = RenviniaElearning.manifestParser.CoursesParsed;
        
-            // tickCount only advances while the local manifest is new, i.e. no content has been
-            // loaded on this install yet. Otherwise the first branch of the condition never fires,
-            // and only a progress of 100 or more triggers a refresh.
-            if(RenviniaElearning.LocalSettings.Values["contentPresent"] == null)
+            // tickCount only advances for a New local manifest. For any other result the first
+            // branch of the condition never fires, and only a progress of 100 or more triggers a
+            // refresh.
+            if(RenviniaElearning.LocalManifestResult == ManifestResult.New)
                 tickCount++;
             
             // With 120 total courses and 30 parsed, the target is 25; the bar moves only if it is

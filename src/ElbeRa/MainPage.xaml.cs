@@ -191,7 +191,7 @@ namespace ElbeRa
                 RenviniaElearning.FdHelper.GenerateLogTicket(
                     RenviniaElearning.RenviniaStatus.HasInternet ? "Login successful" : LoginOffline.Provider(),
                     "Login attempt");
-            RenviniaElearning.FdHelper.ShowSendStatus(t.GetAwaiter().GetResult().Item1, t.GetAwaiter().GetResult().Item2);
+            RenviniaElearning.FdHelper.ShowSendStatus((await t).Item1, (await t).Item2);
 
             
             handleScreens();
