@@ -913,6 +913,7 @@ namespace ElbeRa.Classes.Data
                 else if (string.IsNullOrEmpty(existingCourse.Code))
                 {
                     // Course exists but is missing the Code, update
+                    course.guid = existingCourse.guid;
                     course.Code = ExtractCourseCode(existingCourse.Title);
                     Database.CourseCollection.Persist(course);
                 }
