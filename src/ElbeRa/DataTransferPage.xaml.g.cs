@@ -579,14 +579,14 @@ namespace ElbeRa
         {
             private global::ElbeRa.DataTransferPage dataRoot;
             private bool initialized = false;
-            private global::Windows.UI.Xaml.Controls.ProgressBar obj66;
+            private global::Windows.UI.Xaml.Controls.ProgressBar obj65;
 
             public void Connect(int connectionId, object target)
             {
                 switch(connectionId)
                 {
-                case 66: // DataTransferPage.xaml line 241
-                    this.obj66 = (global::Windows.UI.Xaml.Controls.ProgressBar)target;
+                case 65: // DataTransferPage.xaml line 241
+                    this.obj65 = (global::Windows.UI.Xaml.Controls.ProgressBar)target;
                     break;
                 default:
                     break;
@@ -611,7 +611,7 @@ namespace ElbeRa
                 if (this.dataRoot != null)
                 {
                     // DataTransferPage.xaml line 241: Value="{x:Bind UnitsProgress}"
-                    this.obj66.Value = this.dataRoot.UnitsProgress;
+                    this.obj65.Value = this.dataRoot.UnitsProgress;
                 }
                 this.initialized = true;
             }

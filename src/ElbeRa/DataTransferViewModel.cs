@@ -171,9 +171,9 @@ namespace ElbeRa
         private void GroupUnits(IEnumerable<WeekItem> units)
         {
             UnitsGrouped.Clear();
-            foreach (var course in units.GroupBy(u => u.ParentCourseTitle))
+            foreach (var course in units.GroupBy(u => u.ParentCourseId))
             {
-                var group = new GroupInfosList { Key = course.Key };
+                var group = new GroupInfosList { Key = Database.GetCourseItemById(course.Key)?.Title };
                 group.AddRange(course.OrderBy(u => u.Sort));
                 UnitsGrouped.Add(group);
             }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using ElbeRa.Classes;
 using ElbeRa.Classes.Data;
 using ElbeRa.Classes.DataModel;
 using MarcelloDB;
@@ -63,7 +64,7 @@ namespace ElbeRa.Tests
 
         private static WeekItem Week(string id, string course, int sort, bool downloaded = false)
         {
-            return new WeekItem { guid = Guid.NewGuid(), Id = id, ParentCourseId = course, ParentCourseTitle = "Course " + course, Sort = sort, Downloaded = downloaded };
+            return new WeekItem { guid = Guid.NewGuid(), Id = id, ParentCourseId = course, Sort = sort, Downloaded = downloaded };
         }
 
         [Fact]
@@ -147,15 +148,22 @@ namespace ElbeRa.Tests
         [Fact]
         public async Task DataTransferListsDownloadedUnitsGroupedByCourseInSortOrder()
         {
-            Database.WeekCollection.Persist(Week("w1", "c1", 2, downloaded: true));
-            Database.WeekCollection.Persist(Week("w2", "c2", 0, downloaded: true));
-            Database.WeekCollection.Persist(Week("w3", "c1", 1, downloaded: true));
-            Database.WeekCollection.Persist(Week("w4", "c1", 0));
+            RenviniaElearning.RenviniaStatus = new RenviniaStatus { OnlineStatus = OnlineStatus.Online };
+            const string unit = """{"id":"w0","currentFile":"w0.zip","currentFileSize":"10","availableFiles":[{}]}""";
+            await new ManifestParser().ParseManifestString("""{"serverTime":"2024-05-01T10:00:00","current":[{"id":"c1","title":"Biology","units":["""
+                + string.Join(",", new[] { "w3", "w1", "w4" }.Select(id => unit.Replace("w0", id)))
+                + """]},{"id":"c2","title":"Chemistry","units":[""" + unit.Replace("w0", "w2") + "]}]}");
+            foreach (var week in Database.WeekCollection.All.Where(w => w.Id != "w4").ToList())
+            {
+                week.Downloaded = true;
+                Database.WeekCollection.Persist(week);
+            }
             var model = new DataTransferViewModel();
 
             await model.Init();
+            RenviniaElearning.RenviniaStatus = null;
 
-            Assert.Equal(new object[] { "Course c1", "Course c2" }, model.UnitsGrouped.Select(g => g.Key));
+            Assert.Equal(new object[] { "Biology", "Chemistry" }, model.UnitsGrouped.Select(g => g.Key));
             Assert.Equal(new[] { "w3", "w1" }, model.UnitsGrouped[0].Cast<WeekItem>().Select(w => w.Id));
             Assert.Equal(3, model.TotalItems);
         }
