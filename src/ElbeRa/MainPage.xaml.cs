@@ -50,7 +50,10 @@ namespace ElbeRa
 
             FlowDirection = CultureInfo.CurrentCulture.TextInfo.IsRightToLeft ? FlowDirection.RightToLeft : FlowDirection.LeftToRight;
             RenviniaElearning.isRightToLeftSupported = CultureInfo.CurrentCulture.TextInfo.IsRightToLeft;
-            RenviniaElearning.RenviniaStatus.Init();
+            if (!RenviniaElearning.RenviniaStatus.LanguageHasBeenSwitched)
+            {
+                RenviniaElearning.RenviniaStatus.Init();
+            }
             Window.Current.CoreWindow.KeyUp += OnKeyUp;
 
                 scalar.Init(this);
@@ -69,8 +72,8 @@ namespace ElbeRa
                 RenviniaElearning.RenviniaStatus.LanguageHasBeenSwitched = true;
             }
             // Navigating to this same page type builds a fresh instance, so the texts load in the
-            // new culture. LanguageHasBeenSwitched makes OnNavigatedTo on that instance skip the
-            // manifest load and the connection check.
+            // new culture. LanguageHasBeenSwitched makes that instance keep the status and skip
+            // the connection check.
             this.Frame.Navigate(this.GetType());
         }
 
@@ -192,6 +195,7 @@ namespace ElbeRa
                     RenviniaElearning.RenviniaStatus.HasInternet ? "Login successful" : LoginOffline.Provider(),
                     "Login attempt");
             RenviniaElearning.FdHelper.ShowSendStatus((await t).Item1, (await t).Item2);
+            TicketCheck();
 
             
             handleScreens();
@@ -279,16 +283,13 @@ namespace ElbeRa
 
 
             // On a normal visit the login stays invisible behind the progress ring until the
-            // status is known. After a language switch it shows at once and the manifest is not
-            // reloaded.
+            // status is known. After a language switch it shows at once.
             if (!RenviniaElearning.RenviniaStatus.LanguageHasBeenSwitched)
             {
                 SaintProgress.Visibility = Visibility.Visible;
                 SaintProgress.IsActive = true;
 
                 LoginGrid.Opacity = 0;
-                info = await manifestLoader.GetManifestInformations();
-                
             }
             else
             {
@@ -298,6 +299,7 @@ namespace ElbeRa
                 LoginGrid.Opacity = 1;
                 languageSwitch.Visibility = Visibility.Visible;
             }
+            info = await manifestLoader.GetManifestInformations();
             var btnLanguage= UIHelper.FindChild<Button>(languageSwitch, "btnLanguage");
             var btnLanguageAr = UIHelper.FindChild<Button>(languageSwitch, "btnLanguageAr");
             var btnLanguageEs = UIHelper.FindChild<Button>(languageSwitch, "btnLanguageEs");
@@ -340,6 +342,7 @@ namespace ElbeRa
 
         protected override void OnNavigatedFrom(NavigationEventArgs e)
         {
+            Window.Current.CoreWindow.KeyUp -= OnKeyUp;
             NavigationHelper.OnNavigatedFrom(e);
         }
 

@@ -79,6 +79,7 @@ namespace ElbeRa
             LibraryNavItem.Content = RenviniaElearning.loader.GetString("navLibrary/Content");
             StatusNavItem.Content = RenviniaElearning.loader.GetString("navConnection/Content");
             StatusNavItemSaintOnlineAvailable.Content = RenviniaElearning.loader.GetString("navConnection/Content");
+            SyncNavItem.Content = RenviniaElearning.loader.GetString("navSync/Content");
             showArchiveItem.Content = RenviniaElearning.loader.GetString("navArchive/Content");
             CleanUpNavItem.Content = RenviniaElearning.loader.GetString("navCleanUp/Content");
             DataTransferNavItem.Content = RenviniaElearning.loader.GetString("navDataTransfer/Content");

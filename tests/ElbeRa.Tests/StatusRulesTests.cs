@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using ElbeRa.Classes;
 using ElbeRa.Classes.Data;
+using ElbeRa.Classes.Helper;
 using Xunit;
 
 namespace ElbeRa.Tests
@@ -92,6 +93,14 @@ namespace ElbeRa.Tests
             status.SetLastStatus();
 
             Assert.Equal(expectedLast, status.LastStatus);
+        }
+
+        // No local server answers on this machine (its host is in the reserved .example domain),
+        // whatever other network is up.
+        [Fact]
+        public async Task LocalNetworkIsNotAvailableWithoutTheLocalServer()
+        {
+            Assert.False(await DetectPrivateNetwork.LocalNetWorkAvailable());
         }
     }
 }

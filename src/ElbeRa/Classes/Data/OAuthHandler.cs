@@ -314,6 +314,7 @@ namespace ElbeRa.Classes.Data
                         var localSettings = ApplicationData.Current.LocalSettings;
                         localSettings.Values["lastUser"] = data.DisplayName;
                         localSettings.Values["lastUserRenviniaId"] = data.RenviniaId;
+                        localSettings.Values["lastUserRole"] = data.Role;
                     }
 
                     return true;

@@ -12,6 +12,7 @@ namespace ElbeRa.Classes.DataModel
         public string Name { get; set; }
         public string DisplayName { get; set; }
         public string Email { get; set; }
+        public string Role { get; set; }
 
         public void DebugUser()
         {

@@ -1,7 +1,5 @@
-using System.Linq;
 using System.Threading.Tasks;
 using Quavodor.Helpers;
-using Windows.Networking.Connectivity;
 
 namespace ElbeRa.Classes.Helper
 {
@@ -21,13 +19,11 @@ namespace ElbeRa.Classes.Helper
         }
 
         /// <summary>
-        /// True when any network connection is up, with or without internet.
+        /// True when the local network, where the local server stands, is in reach.
         /// </summary>
         public static Task<bool> LocalNetWorkAvailable()
         {
-            var connected = NetworkInformation.GetConnectionProfiles()
-                .Any(profile => profile.GetNetworkConnectivityLevel() != NetworkConnectivityLevel.None);
-            return Task.FromResult(connected);
+            return IsRenviniaLocalNetwork();
         }
     }
 }
