@@ -85,9 +85,12 @@ namespace ElbeRa
 
             await RenviniaElearning.LibraryManager.DeleteWeek(week, gvi);
 
-            // A cancelled confirmation leaves the unit downloaded and the list as it is.
+            // A cancelled confirmation leaves the unit downloaded and the list as it is. The
+            // library refreshes a deleted unit on its next visit.
             if (!week.Downloaded)
             {
+                RenviniaElearning.recentlyImported = true;
+                RenviniaElearning.recentlyImportedUnits.Add(week.Id);
                 LoadCourses();
             }
         }

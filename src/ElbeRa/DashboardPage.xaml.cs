@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using ElbeRa.Classes;
-using ElbeRa.Classes.Data;
 using ElbeRa.Classes.DataModel;
 using fenviLor.Common;
 using Windows.UI.Core;
@@ -85,6 +84,7 @@ namespace ElbeRa
 
             loading = true;
             coursesParsed = 0;
+            RenviniaElearning.manifestParser.CoursesParsed = 0;
             CoursesProgress = 0;
             CourseProgressHolder.Visibility = Visibility.Visible;
             Bindings.Update();
@@ -166,7 +166,7 @@ namespace ElbeRa
 
         /// <summary>
         /// A downloaded unit opens in the course player. Any other unit is downloaded in the
-        /// library, which opens with the unit's course.
+        /// library, which opens on its course list.
         /// </summary>
         private void WeeksGridView_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -177,7 +177,6 @@ namespace ElbeRa
                 return;
             }
 
-            RenviniaElearning.LibraryManager.OpenedCourse = Database.GetCourseItemById(week.ParentCourseId);
             NavViewHelper.SelectNavItemByName(nameof(LibraryPage));
             Frame.Navigate(typeof(LibraryPage));
         }

@@ -174,15 +174,12 @@ namespace ElbeRa
             CourseListview.Visibility = Visibility.Visible;
         }
 
-        private async void CallUpdateUi(CourseItem course)
+        private void CallUpdateUi(CourseItem course)
         {
-            await Task.Run(() =>
+            if (RenviniaElearning.manifestParser.Courses != null)
             {
-                if (RenviniaElearning.manifestParser.Courses != null)
-                {
-                    Courses.Add(course);
-                }
-            });
+                Courses.Add(course);
+            }
         }
 
         /// <summary>

@@ -128,7 +128,10 @@ namespace ElbeRa {
       }
 
       await RenviniaElearning.LibraryManager.DeleteWeek(i, (GridViewItem)item);
-      i.Deleted();
+      // A cancelled confirmation leaves the unit downloaded.
+      if (!i.Downloaded) {
+        i.Deleted();
+      }
 
       Bindings.Update();
     }

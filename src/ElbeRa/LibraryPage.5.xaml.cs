@@ -222,6 +222,7 @@ namespace ElbeRa
                 else
                 {
                     ResetOverviewListView(RenviniaElearning.manifestParser.Archived);
+                    Courses = Archived;
                     RootProgressHolder.Visibility = Visibility.Collapsed;
                 }
             }
@@ -246,6 +247,7 @@ namespace ElbeRa
                 else
                 {
                     ResetOverviewListView(RenviniaElearning.manifestParser.Archived);
+                    Courses = Archived;
                     RootProgressHolder.Visibility = Visibility.Collapsed;
                 }
             }

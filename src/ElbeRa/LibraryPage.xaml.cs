@@ -105,24 +105,27 @@ namespace ElbeRa
         /// <param name="e">Event data</param>
         private async void ManifestLoaderOnCompleted(object sender, EventArgs e)
         {
-            // This runs once (_manifestOk), and only when not offline. CoursesProgress below is
-            // set to 100 either way.
-            if (RenviniaElearning.RenviniaStatus.OnlineStatus != OnlineStatus.Offline && !_manifestOk)
+            await Dispatcher.RunAsync(Windows.UI.Core.CoreDispatcherPriority.Low, async () =>
             {
-                ((UIElement)CourseProgressHolder).Visibility = Visibility.Collapsed;
-                ((UIElement)RootProgressHolder).Visibility = Visibility.Collapsed;
-                // Warnings appear only after the library has been initialized once: a list of two
-                // or fewer courses triggers the warning.
-                if (RenviniaElearning.manifestParser.Courses.Count <= 2 && RenviniaElearning.LibraryInitialized)
+                // This runs once (_manifestOk), and only when not offline. CoursesProgress below is
+                // set to 100 either way.
+                if (RenviniaElearning.RenviniaStatus.OnlineStatus != OnlineStatus.Offline && !_manifestOk)
                 {
-                    var result = await new MessageDialog(RenviniaElearning.loader.GetString("manifestProcessWarning")).ShowAsync();
+                    ((UIElement)CourseProgressHolder).Visibility = Visibility.Collapsed;
+                    ((UIElement)RootProgressHolder).Visibility = Visibility.Collapsed;
+                    // Warnings appear only after the library has been initialized once: a list of two
+                    // or fewer courses triggers the warning.
+                    if (RenviniaElearning.manifestParser.Courses.Count <= 2 && RenviniaElearning.LibraryInitialized)
+                    {
+                        var result = await new MessageDialog(RenviniaElearning.loader.GetString("manifestProcessWarning")).ShowAsync();
+                    }
+                    _manifestOk = true;
+                    // Unsubscribing keeps later manifest completions from reopening these dialogs.
+                    RenviniaElearning.manifestLoader.Completed -= ManifestLoaderOnCompleted;
                 }
-                _manifestOk = true;
-                // Unsubscribing keeps later manifest completions from reopening these dialogs.
-                RenviniaElearning.manifestLoader.Completed -= ManifestLoaderOnCompleted;
-            }
-            CoursesProgress = 100f;
-            RenviniaElearning.LibraryInitialized = true;
+                CoursesProgress = 100f;
+                RenviniaElearning.LibraryInitialized = true;
+            });
         }
 
         #region Class Functions
@@ -514,12 +517,15 @@ namespace ElbeRa
 
         #endregion
 
-        private void ManifestParser_CourseLoaded(object sender, EventArgs e, CourseItem course)
+        private async void ManifestParser_CourseLoaded(object sender, EventArgs e, CourseItem course)
         {
-            // The count comes from the parser so it stays correct across repeated events.
-            coursesParsed = RenviniaElearning.manifestParser.CoursesParsed;
-            IncreaseProgress();
-            CallUpdateUi(course);
+            await Dispatcher.RunAsync(Windows.UI.Core.CoreDispatcherPriority.Low, () =>
+            {
+                // The count comes from the parser so it stays correct across repeated events.
+                coursesParsed = RenviniaElearning.manifestParser.CoursesParsed;
+                IncreaseProgress();
+                CallUpdateUi(course);
+            });
         }
 
         private void ManifestParser_AllCourseLoaded(object sender, EventArgs e, int numCourses)

@@ -100,6 +100,26 @@ namespace ElbeRa.Tests
         }
 
         [Fact]
+        public async Task UnzippedDownloadIsTheVersionThatLaterManifestsAreComparedWith()
+        {
+            string Manifest(string version) => OneCourse($$"""{"id":"u1","currentVersion":"{{version}}","currentFile":"u1-{{version}}.zip","currentFileSize":"10","availableFiles":[{}]}""");
+            await parser.ParseManifestString(Manifest("1.0"));
+            var week = parser.Courses[0].Weeks[0];
+            // WeekItem's handler of the unzip progress, as StartDownload subscribes it.
+            var unzipProgress = (CourseDataOperations.OnUnzipping)Delegate.CreateDelegate(
+                typeof(CourseDataOperations.OnUnzipping), week, "WeekCourseDataOperations_OnUnzipProgress");
+
+            unzipProgress(null, EventArgs.Empty, 100f);
+
+            var same = new ManifestParser();
+            await same.ParseManifestString(Manifest("1.0"));
+            Assert.False(same.Courses[0].Weeks[0].UpdateAvailable);
+            var newer = new ManifestParser();
+            await newer.ParseManifestString(Manifest("1.1"));
+            Assert.Equal((true, "1.0", "u1-1.0.zip"), (newer.Courses[0].Weeks[0].UpdateAvailable, newer.Courses[0].Weeks[0].InstalledVersion, newer.Courses[0].Weeks[0].InstalledFile));
+        }
+
+        [Fact]
         public async Task SkipUnitParsingKeepsTheStoredUnit()
         {
             Database.WeekCollection.Persist(new WeekItem { guid = Guid.NewGuid(), Id = "u1", Title = "stored", Downloaded = true });

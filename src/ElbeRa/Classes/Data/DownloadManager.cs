@@ -116,7 +116,7 @@ namespace ElbeRa.Classes.Data
 
         private async Task<bool> StartDownload(BackgroundTransferPriority priority, Uri myUri, StorageFolder destinationFolder, StorageFile destinationFile, Progress<DownloadOperation> progressCallback, bool useLocalNetwork)
         {
-            this.cts = new CancellationTokenSource();
+            this.cts = Cts = new CancellationTokenSource();
             var downloader = new BackgroundDownloader
             {
                 CostPolicy = BackgroundTransferCostPolicy.Always,

@@ -409,10 +409,13 @@ namespace ElbeRa.Classes.DataModel
         {
             // Rounding to two decimals lets 99.996 become 100, which counts as complete.
             UnzipProgress = (float)Math.Round(percentage, 2);
-            // Every report at or above 100 marks the week downloaded and persists it again.
+            // Every report at or above 100 marks the week downloaded with the version and file it
+            // now holds, and persists it again.
             if (UnzipProgress >= 100)
             {
                 Downloaded = true;
+                InstalledVersion = CurrentVersion;
+                InstalledFile = CurrentFile;
                 ThisItemState = ItemState.Default;
                 Database.WeekCollection.Persist(this);
             }
