@@ -41,9 +41,9 @@ namespace ElbeRa
             SystemNavigationManager.GetForCurrentView().AppViewBackButtonVisibility =
                 AppViewBackButtonVisibility.Collapsed;
 
-            // Units imported while the page was away are refreshed from the database before the
-            // lists are rebuilt. Ids with no stored week are skipped, and the flag and id list are
-            // cleared afterwards so the same units are not updated again on the next visit.
+            // Units imported or deleted while the page was away are refreshed from the database
+            // before the lists are rebuilt. Ids with no stored week are skipped, and the flag and id
+            // list are cleared afterwards so the same units are not updated again on the next visit.
             if (RenviniaElearning.recentlyImported)
             {
                 foreach (string unitId in RenviniaElearning.recentlyImportedUnits)
