@@ -53,6 +53,7 @@ namespace ElbeRa.Tests
 
         public void Dispose()
         {
+            RenviniaElearning.RenviniaStatus = null;
             Close();
             Directory.Delete(folder, true);
         }
@@ -161,7 +162,6 @@ namespace ElbeRa.Tests
             var model = new DataTransferViewModel();
 
             await model.Init();
-            RenviniaElearning.RenviniaStatus = null;
 
             Assert.Equal(new object[] { "Biology", "Chemistry" }, model.UnitsGrouped.Select(g => g.Key));
             Assert.Equal(new[] { "w3", "w1" }, model.UnitsGrouped[0].Cast<WeekItem>().Select(w => w.Id));

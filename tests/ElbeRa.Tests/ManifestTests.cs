@@ -116,7 +116,8 @@ namespace ElbeRa.Tests
             Assert.False(same.Courses[0].Weeks[0].UpdateAvailable);
             var newer = new ManifestParser();
             await newer.ParseManifestString(Manifest("1.1"));
-            Assert.Equal((true, "1.0", "u1-1.0.zip"), (newer.Courses[0].Weeks[0].UpdateAvailable, newer.Courses[0].Weeks[0].InstalledVersion, newer.Courses[0].Weeks[0].InstalledFile));
+            var updated = newer.Courses[0].Weeks[0];
+            Assert.Equal((true, "1.0", "u1-1.0.zip"), (updated.UpdateAvailable, updated.InstalledVersion, updated.InstalledFile));
         }
 
         [Fact]
