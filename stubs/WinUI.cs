@@ -72,6 +72,11 @@ namespace Microsoft.UI.Xaml.Controls
             return Task.CompletedTask;
         }
 
+        public Task EnsureCoreWebView2Async(CoreWebView2Environment environment)
+        {
+            return Task.CompletedTask;
+        }
+
         public Task<string> ExecuteScriptAsync(string javascriptCode)
         {
             return Task.FromResult<string>(null);

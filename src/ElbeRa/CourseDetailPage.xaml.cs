@@ -349,8 +349,8 @@ namespace ElbeRa
                     }
                     catch (FileNotFoundException)
                     {
-                        var input = lastStream.GetInputStreamAt(0);
-                        return input;
+                        // A missing resource fails as an invalid path, not with the last file served.
+                        throw;
                     }
                 }
                 catch (Exception)
@@ -559,7 +559,7 @@ namespace ElbeRa
 
                     if (valid)
                     {
-                        cleanedPath = WebUtility.UrlDecode(cleanedPath);
+                        cleanedPath = Uri.UnescapeDataString(cleanedPath);
                         var fullPath = cleanedPath.Replace(
                             "ms-local-stream://renvinia-lms-reader_4d79546167/local/",
                             RenviniaElearning.LocalFolder.Path + "/"
@@ -574,7 +574,7 @@ namespace ElbeRa
 
                             if (file != null)
                             {
-                                if (userInternalViewer)
+                                if (userInternalViewer && System.IO.Path.GetExtension(file.Path) == ".pdf")
                                 {
                                     setupInternalPdfViewer(file, file.Path);
                                 }
@@ -601,11 +601,13 @@ namespace ElbeRa
                     Analytics.TrackEvent("Unit - Link clicked");
                     string link = rawFilePath.Replace("link:", "");
 
-                    if (link.Substring(0, 2) == "//")
-                        link = link.Replace("//", "http://");
+                    if (link.StartsWith("//"))
+                        link = "http:" + link;
 
-                    link = HttpUtility.UrlDecode(link);
-                    var uri = new Uri(link);
+                    link = Uri.UnescapeDataString(link);
+                    // A relative or malformed link is dropped.
+                    if (!Uri.TryCreate(link, UriKind.Absolute, out Uri uri))
+                        return;
 
                     await Launcher.LaunchUriAsync(uri);
                 }

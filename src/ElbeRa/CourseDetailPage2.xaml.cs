@@ -171,7 +171,7 @@ namespace ElbeRa
 
             // The WebView2 user data folder is the app's local folder.
             var env = await CoreWebView2Environment.CreateWithOptionsAsync("", databasePath, options);
-            await webview.EnsureCoreWebView2Async();
+            await webview.EnsureCoreWebView2Async(env);
 
             var core = webview.CoreWebView2;
             if (core != null)
@@ -227,7 +227,7 @@ namespace ElbeRa
             if (msg.Contains("href:"))
             {
                 string fileName = msg.Replace("href:", "");
-                fileName = WebUtility.UrlDecode(fileName);
+                fileName = Uri.UnescapeDataString(fileName);
                 string extension = Path.GetExtension(fileName);
                 // Only the final name segment is kept, so the lookup ignores the path the page
                 // sent. For example, "story_content/external_files/My%20Notes.pdf" becomes "My
@@ -240,7 +240,7 @@ namespace ElbeRa
                     {
                         try
                         {
-                            if (userInternalViewer == false)
+                            if (userInternalViewer == false || Path.GetExtension(file.Path) != ".pdf")
                             {
                                 await Launcher.LaunchFileAsync(file);
                             }
@@ -265,11 +265,11 @@ namespace ElbeRa
                 string lnk = msg.Replace("link:", "");
                 // A protocol-relative link such as "//host/page" is given the http scheme before
                 // parsing.
-                if (lnk.Substring(0, 2).Equals("//")) lnk = lnk.Replace("//", "http://");
-                lnk = System.Web.HttpUtility.UrlDecode(lnk);
-                Uri linkuri = new Uri(lnk);
-                // Only http and https links are handed to the system browser. Other schemes are
-                // dropped.
+                if (lnk.StartsWith("//")) lnk = "http:" + lnk;
+                lnk = Uri.UnescapeDataString(lnk);
+                // Only absolute http and https links are handed to the system browser. Relative or
+                // malformed links and other schemes are dropped.
+                if (!Uri.TryCreate(lnk, UriKind.Absolute, out Uri linkuri)) return;
                 if (linkuri.Scheme == Uri.UriSchemeHttp || linkuri.Scheme == Uri.UriSchemeHttps)
                 {
                     await Launcher.LaunchUriAsync(linkuri);
@@ -373,8 +373,8 @@ namespace ElbeRa
 
             try
             {
-                // Only .pdf files open in the built-in viewer. The other allowed types do nothing
-                // while the internal viewer is in use.
+                // Only .pdf files open in the built-in viewer. The other allowed types are opened by
+                // the system instead (CourseWebview2_WebMessageReceived).
                 if (Path.GetExtension(file.Path) == ".pdf")
                 {
                     CourseRenviniaFlexViewer2.LoadDocument(file, file.Path, false);

@@ -105,6 +105,8 @@ namespace ElbeRa.UserControls
             memStream.Position = 0;
             var randomAccessStream = memStream.AsRandomAccessStream();
             await pdf.LoadFromStreamAsync(randomAccessStream, null);
+            // Subscribed once however often a document is loaded into this control.
+            flexViewer.Pane.HyperlinkClicked -= PaneOnHyperlinkClicked;
             flexViewer.Pane.HyperlinkClicked += PaneOnHyperlinkClicked;
             flexViewer.Pane.UseAsyncRendering = true;
             flexViewer.Pane.PrintingEnabled = false;
@@ -114,12 +116,13 @@ namespace ElbeRa.UserControls
         }
 
         /// <summary>
-        /// Assumes every link target is a file target. The cast throws for any other kind.
+        /// Only file targets are looked at. Any other kind of link keeps the viewer's default
+        /// handling.
         /// </summary>
         private void PaneOnHyperlinkClicked(object sender, HyperlinkClickedEventArgs e)
         {
             C1Hyperlink clickedLink = e.Hyperlink;
-            C1LinkTargetFile target = (C1LinkTargetFile)clickedLink.LinkTarget;
+            if (!(clickedLink.LinkTarget is C1LinkTargetFile target)) return;
             string uri = target.FileName;
             // Only audio and video links are cancelled so the viewer does not try to open them
             // itself. Any other link keeps the viewer's default handling.
