@@ -314,7 +314,14 @@ namespace ElbeRa
                     continue;
                 }
 
-                var file = await StorageFile.GetFileFromPathAsync(filepath);
+                StorageFile file = null;
+                try
+                {
+                    file = await StorageFile.GetFileFromPathAsync(filepath);
+                }
+                catch (FileNotFoundException)
+                {
+                }
                 if (file == null)
                 {
                     unitIndex += 1;
@@ -333,6 +340,7 @@ namespace ElbeRa
                 {
                     DialogBuilder.SingleOkButtonDialog(
                         RenviniaElearning.loader.GetString("manifestErrorDriveMustNotBeTheSame"), "");
+                    error = true;
                     break;
                 }
 
@@ -491,10 +499,23 @@ namespace ElbeRa
             foreach (WeekItem unit in ImportUnitsList.SelectedItems)
             {
                 courses.TryGetValue(unit.ParentCourseId, out CourseItem course);
-                if (course == null) return;
+                if (course == null)
+                {
+                    errorWwhileExtracting = true;
+                    continue;
+                }
 
                 var filepath = source.Path + "\\" + unit.CurrentFile;
-                var file = await StorageFile.GetFileFromPathAsync(filepath);
+                StorageFile file;
+                try
+                {
+                    file = await StorageFile.GetFileFromPathAsync(filepath);
+                }
+                catch (FileNotFoundException)
+                {
+                    errorWwhileExtracting = true;
+                    continue;
+                }
 
                 // Extraction reads this local copy, not the file on the drive. The copy replaces
                 // any earlier archive of the same name in the courses folder.
@@ -726,6 +747,7 @@ namespace ElbeRa
             ProgressView.Visibility = Visibility.Visible;
 
             int unitIndex = 0;
+            bool error = false;
 
             List<Task<StorageFolder>> folderTasks = new List<Task<StorageFolder>>();
             foreach (WeekItem week in ExportUnitList.SelectedItems)
@@ -737,8 +759,20 @@ namespace ElbeRa
             }
 
             // The folder lookups run concurrently. Task.WhenAll keeps their results in selection
-            // order, and it throws if any unit folder is missing, before any archive is written.
-            var folders = await Task.WhenAll(folderTasks);
+            // order, and it throws if any unit folder is missing, before any archive is written:
+            // the export then stops and names the number of units missing their files.
+            StorageFolder[] folders;
+            try
+            {
+                folders = await Task.WhenAll(folderTasks);
+            }
+            catch (FileNotFoundException)
+            {
+                ProgressView.Visibility = Visibility.Collapsed;
+                DialogBuilder.SingleOkButtonDialog(
+                    folderTasks.Count(t => t.IsFaulted) + " " + RenviniaElearning.loader.GetString("masteringMissingFiles"), "");
+                return;
+            }
             descfolders = folders.ToList();
 
             StorageApplicationPermissions.FutureAccessList.Clear();
@@ -795,6 +829,7 @@ namespace ElbeRa
                                 DialogBuilder.SingleOkButtonDialog(
                                     RenviniaElearning.loader.GetString("dataTransferPageFolderNotCreatedMsg"), "");
 
+                                error = true;
                                 break;
                             }
                             catch (FileNotFoundException)
@@ -802,6 +837,7 @@ namespace ElbeRa
                                 DialogBuilder.SingleOkButtonDialog(
                                     RenviniaElearning.loader.GetString("dataTransferPageFolderNotCreatedMsg"), "");
 
+                                error = true;
                                 break;
                             }
                         }
@@ -860,7 +896,7 @@ namespace ElbeRa
                 catch (UnauthorizedAccessException ex)
                 {
                     ProgressView.Visibility = Visibility.Collapsed;
-                    string errorMsg = ex.Message + " to:" + ExportFolder.Path;
+                    string errorMsg = ex.Message + " to:" + ExportFolder?.Path;
                     DialogBuilder.SingleOkButtonDialog(errorMsg, "");
                     return;
                 }
@@ -876,8 +912,11 @@ namespace ElbeRa
 
             ExportUnitList.DeselectAll();
 
-            DialogBuilder.SingleOkButtonDialog(
-                RenviniaElearning.loader.GetString("manifestSuccessUnzip"), "");
+            if (!error)
+            {
+                DialogBuilder.SingleOkButtonDialog(
+                    RenviniaElearning.loader.GetString("manifestSuccessUnzip"), "");
+            }
         }
 
         private void Zip_SaveProgress(object sender, SaveProgressEventArgs e)
@@ -1132,10 +1171,13 @@ namespace ElbeRa
             var group = (DataTransferViewModel.GroupInfosList)((FrameworkElement)sender).DataContext;
             foreach (WeekItem item in group)
             {
-                var element = currentList.ContainerFromItem(item) as ListViewItem;
                 // Each item's selection is inverted, so a group with some items selected ends up
-                // with exactly the other items selected.
-                element.IsSelected = !element.IsSelected;
+                // with exactly the other items selected. The list's selection holds items that have
+                // no realized container too.
+                if (!currentList.SelectedItems.Remove(item))
+                {
+                    currentList.SelectedItems.Add(item);
+                }
             }
 
         }

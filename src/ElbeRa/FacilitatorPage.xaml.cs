@@ -256,7 +256,7 @@ namespace ElbeRa
 
         protected override async void OnNavigatedTo(NavigationEventArgs e)
         {
-            this.NavigationHelper.OnNavigatedTo(e);
+            this.NavigationHelper?.OnNavigatedTo(e);
             this.NavigationCacheMode = NavigationCacheMode.Required;
 
             // set back-arrows
@@ -297,7 +297,7 @@ namespace ElbeRa
 
         protected override void OnNavigatedFrom(NavigationEventArgs e)
         {
-            this.NavigationHelper.OnNavigatedFrom(e);
+            this.NavigationHelper?.OnNavigatedFrom(e);
         }
 
         /// <summary>

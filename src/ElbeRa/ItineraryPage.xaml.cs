@@ -135,11 +135,12 @@ namespace ElbeRa
 
             if (args.Uri.AbsoluteUri.Contains("view=discussion") && itineraryHost && !rewrittenDiscussionUrl)
             {
-                // Assumes the URL contains "/?". Without it, arr1[1] throws. Any text after a
-                // second "/?" is dropped.
-                string[] arr1 = args.Uri.AbsoluteUri.Split("/?");
-                newUrl = arr1[0] + "/?" + arr1[1] + "&access-token=" + RenviniaElearning.AccessToken + "&refresh-token=" + RenviniaElearning.RefreshToken + "&browseragent=edge";
+                // The link is split at its first "?", which the discussion query follows. The
+                // original navigation is cancelled and the rewritten link loaded instead.
+                string[] arr1 = args.Uri.AbsoluteUri.Split('?', 2);
+                newUrl = arr1[0] + "?" + arr1[1] + "&access-token=" + RenviniaElearning.AccessToken + "&refresh-token=" + RenviniaElearning.RefreshToken + "&browseragent=edge";
                 rewrittenDiscussionUrl = true;
+                args.Cancel = true;
                 EmbeddedItinerary.Source = new Uri(newUrl);
                 return;
             }
@@ -149,7 +150,7 @@ namespace ElbeRa
             }
             else
             {
-                args.Cancel = true;
+                // The rewritten link loads.
                 rewrittenDiscussionUrl = false;
             }
 

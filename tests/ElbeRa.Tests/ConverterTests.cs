@@ -21,5 +21,11 @@ namespace ElbeRa.Tests
             Assert.Equal(Visibility.Visible, converter.Convert(OnlineStatus.Online, typeof(Visibility), "Offline|ManualOffline", ""));
             Assert.Equal(Visibility.Visible, converter.Convert(OnlineStatus.Offline, typeof(Visibility), null, ""));
         }
+
+        [Fact]
+        public void HexToUiColorConverterConvertsColorBack()
+        {
+            Assert.Equal("#FF336699", new HexToUiColorConverter().ConvertBack(Windows.UI.Color.FromArgb(255, 51, 102, 153), typeof(string), null, ""));
+        }
     }
 }

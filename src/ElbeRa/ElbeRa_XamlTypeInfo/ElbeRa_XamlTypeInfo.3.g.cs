@@ -285,7 +285,8 @@ namespace ElbeRa.UserControls
                 nameof(StudentUnit),
                 typeof(global::ElbeRa.Classes.DataModel.StudentUnitItem),
                 typeof(global::ElbeRa.UserControls.AdaptiveUnitTaskView),
-                new global::Windows.UI.Xaml.PropertyMetadata(default(global::ElbeRa.Classes.DataModel.StudentUnitItem)));
+                new global::Windows.UI.Xaml.PropertyMetadata(default(global::ElbeRa.Classes.DataModel.StudentUnitItem),
+                    (d, e) => ((global::ElbeRa.UserControls.AdaptiveUnitTaskView)d).DataContext = e.NewValue));
 
         /// <summary>
         /// Gets or sets the StudentUnit property.
@@ -331,7 +332,7 @@ namespace ElbeRa.UserControls
 
                 index++;
             }
-            for (var i = 0; i < this.StudentUnit.Tasks?.Count; i++)
+            for (var i = 0; i < listOfGrids.Count; i++)
             {
                 var task = this.StudentUnit.Tasks[i];
                 var background = Quavodor.Helpers.UIHelper.GetSolidColorBrushSimple(this.StudentUnit.Tasks[i]?.StatusColor);

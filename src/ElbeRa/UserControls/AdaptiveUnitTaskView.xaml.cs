@@ -16,7 +16,8 @@ namespace ElbeRa.UserControls
                 nameof(StudentUnit),
                 typeof(StudentUnitItem),
                 typeof(AdaptiveUnitTaskView),
-                new PropertyMetadata(default(StudentUnitItem)));
+                new PropertyMetadata(default(StudentUnitItem),
+                    (d, e) => ((AdaptiveUnitTaskView)d).DataContext = e.NewValue));
 
         /// <summary>
         /// Gets or sets the StudentUnit property.

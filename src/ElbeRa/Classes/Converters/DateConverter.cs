@@ -111,8 +111,8 @@ namespace ElbeRa.Classes.Converters
 
         public object ConvertBack(object value, Type targetType, object parameter, string language)
         {
-            var p = value as SolidColorBrush;
-            return "#" + p.Color.A.ToString("X2") + p.Color.R.ToString("X2") + p.Color.G.ToString("X2") + p.Color.B.ToString("X2");// UWP
+            var p = (Color)value;
+            return "#" + p.A.ToString("X2") + p.R.ToString("X2") + p.G.ToString("X2") + p.B.ToString("X2");// UWP
 
         }
     }
