@@ -63,7 +63,7 @@ namespace ElbeRa.Tests
 
             Assert.Equal(3, parser.NumTotalCourses);
             Assert.True(Math.Abs((parser.LocalTime - parser.ServerTime).TotalSeconds) < 1);
-            var course = parser.Courses[0];
+            var course = Assert.Single(parser.Courses);
             Assert.Equal(("c1", "#FF00ADEF"), (course.id, course.ColorHex));
             Assert.Equal(new[] { "c1" }, parser.CoursesWithRuns.Select(c => c.id));
             var week = Assert.Single(course.Weeks);
@@ -123,13 +123,13 @@ namespace ElbeRa.Tests
         [Fact]
         public async Task SkipUnitParsingKeepsTheStoredUnit()
         {
-            Database.WeekCollection.Persist(new WeekItem { guid = Guid.NewGuid(), Id = "u1", Title = "stored", Downloaded = true });
+            Database.WeekCollection.Persist(new WeekItem { guid = Guid.NewGuid(), Id = "u1", Title = "stored", Downloaded = true, InstalledVersion = "1.0" });
             parser.SkipUnitParsing = true;
 
-            await parser.ParseManifestString(OneCourse("""{"id":"u1","title":"fresh","currentFileSize":"10","availableFiles":[{}]}"""));
+            await parser.ParseManifestString(OneCourse("""{"id":"u1","title":"fresh","currentVersion":"1.1","currentFileSize":"10","availableFiles":[{}]}"""));
 
             var week = Assert.Single(parser.Courses[0].Weeks);
-            Assert.Equal(("stored", true, "c1"), (week.Title, week.Downloaded, week.ParentCourseId));
+            Assert.Equal(("stored", true, "c1", true), (week.Title, week.Downloaded, week.ParentCourseId, week.UpdateAvailable));
             Assert.Equal("stored", Assert.Single(Database.WeekCollection.All).Title);
         }
 
@@ -155,6 +155,31 @@ namespace ElbeRa.Tests
 
             RenviniaElearning.WasLoggedOut = false;
             Assert.False(await parser.ParseManifestString(json));
+        }
+
+        [Fact]
+        public async Task OfflineParseListsOnlyCoursesWithDownloadedUnits()
+        {
+            Database.WeekCollection.Persist(new WeekItem { guid = Guid.NewGuid(), Id = "u1", Downloaded = true });
+            RenviniaElearning.RenviniaStatus.OfflineMode = true;
+
+            await parser.ParseManifestString("""
+                {"current":[{"id":"c1","units":[{"id":"u1","currentFileSize":"10","availableFiles":[{}]}]},
+                            {"id":"c2","units":[{"id":"u2","currentFileSize":"10","availableFiles":[{}]}]}]}
+                """);
+
+            Assert.Equal("c1", Assert.Single(parser.Courses).id);
+        }
+
+        [Fact]
+        public async Task ParsingAgainReplacesTheUnitList()
+        {
+            var json = OneCourse("""{"id":"u1","currentFileSize":"10","availableFiles":[{}]}""");
+
+            await parser.ParseManifestString(json);
+            await parser.ParseManifestString(json);
+
+            Assert.Equal("u1", Assert.Single(parser.Weeks).Id);
         }
 
         [Fact]
@@ -196,6 +221,7 @@ namespace ElbeRa.Tests
             Assert.Equal("Current", parser.SearchUnitsParentCourse("c1", json).Title);
             Assert.Equal("Extras", parser.SearchUnitsParentCourse("e1", json).Title);
             Assert.Null(parser.SearchUnitsParentCourse("x", json));
+            Assert.Equal("Current", parser.SearchUnitsParentCourse("c1", """{"current":[{"id":"c1","title":"Current"}]}""").Title);
         }
 
         [Fact]
@@ -247,6 +273,18 @@ namespace ElbeRa.Tests
                 Assert.Equal(2, parser.Courses.Count);
                 Assert.Single(parser.Archived);
             }
+        }
+
+        [Fact]
+        public void ParseForOfflinemodeAttachesDownloadedUnitsOfACourseWithoutRuns()
+        {
+            Database.CourseCollection.Persist(new CourseItem { guid = Guid.NewGuid(), id = "c1" });
+            Database.WeekCollection.Persist(new WeekItem { guid = Guid.NewGuid(), Id = "w1", ParentCourseId = "c1", Downloaded = true });
+            parser.Courses = new List<CourseItem> { new CourseItem { id = "c1" } };
+
+            parser.ParseForOfflinemode(true);
+
+            Assert.Equal("w1", Assert.Single(Assert.Single(parser.Courses).Weeks).Id);
         }
 
         [Fact]

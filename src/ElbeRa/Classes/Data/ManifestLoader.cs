@@ -122,7 +122,8 @@ namespace ElbeRa.Classes.Data
                 StorageFile? storageManifest = await LocalFolder.GetFileAsync("manifest.json");
                 LocalManifestResult = ManifestResult.Stored;
                 _manifestOk = await manifestParser.Parse(storageManifest);
-                
+                if (!_manifestOk) return false;
+
                 FireCompleted(new EventArgs());
                 return true;
             }
@@ -177,6 +178,11 @@ namespace ElbeRa.Classes.Data
                         // code falls through to the loading error below.
                         allgood = true;
                         DialogBuilder.noNetDialog();
+                    }
+                    catch (FileNotFoundException)
+                    {
+                        // No copy on disk either: the text stays empty and the loading error
+                        // below is shown.
                     }
                     catch (TaskCanceledException e)
                     {
@@ -254,6 +260,11 @@ namespace ElbeRa.Classes.Data
                     // Facilitator unit parsing is never skipped when the stored copy is used.
                     LocalManifestResult = ManifestResult.Stored;
                     _manifestOk = await manifestParser.Parse(storageManifest, false);
+                    if (!_manifestOk)
+                    {
+                        FireFailed(EventArgs.Empty);
+                        return false;
+                    }
                     FireCompleted(EventArgs.Empty);
                     return true;
                 }

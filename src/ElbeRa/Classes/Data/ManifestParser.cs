@@ -130,10 +130,8 @@ namespace ElbeRa.Classes.Data
                     }
                     catch (FormatException) { }
 
-                    // This takes the first student whose current unit title is not exactly "". A
-                    // student with a null CurrentUnit also passes, because the comparison is null
-                    // != "", but that student then yields a null unit.
-                    var currentUnit = classRoomItem.Students?.FirstOrDefault(s => s.CurrentUnit?.Title != "")?.CurrentUnit;
+                    // This takes the first student whose current unit has a title.
+                    var currentUnit = classRoomItem.Students?.FirstOrDefault(s => !string.IsNullOrEmpty(s.CurrentUnit?.Title))?.CurrentUnit;
 
                     if (currentUnit != null)
                     {
@@ -164,7 +162,7 @@ namespace ElbeRa.Classes.Data
 
             foreach (var classroom in ClassRooms)
             {
-                foreach (var student in classroom.Students)
+                foreach (var student in classroom.Students ?? new List<StudentItem>())
                 {
                     // Pictures are downloaded only in the two local-network states. In other
                     // states the method relies on pictures already cached.
@@ -334,9 +332,8 @@ namespace ElbeRa.Classes.Data
             var archivedCourses = Newtonsoft.Json.Linq.JArray.Parse(jObject[_pathArchived]?.ToString() ?? "[]");
             var extraCourses = Newtonsoft.Json.Linq.JArray.Parse(jObject[_pathExtra]?.ToString() ?? "[]");
 
-            // Unlike the other parsers, this has no fallback. A missing or unparsable serverTime
-            // throws here.
-            ServerTime = DateTime.Parse(jObject["serverTime"]?.ToString());
+            // A missing or unparsable serverTime keeps the last known ServerTime.
+            if (DateTime.TryParse(jObject["serverTime"]?.ToString(), out var serverTime)) ServerTime = serverTime;
 
             foreach (var token in currentCourses)
             {
@@ -387,8 +384,11 @@ namespace ElbeRa.Classes.Data
         {
             var ok = true;
 
-            // Reset the list of courses.
+            // Reset the lists of courses and units.
             Courses = new List<CourseItem>();
+            Archived = new List<CourseItem>();
+            Extra = new List<CourseItem>();
+            Weeks = new List<WeekItem>();
 
             // Parse the JSON manifest.
             Newtonsoft.Json.Linq.JObject jObject;
@@ -439,15 +439,12 @@ namespace ElbeRa.Classes.Data
 
             // The three collections are parsed off the calling thread, in the order current,
             // archived, extra. The flags passed decide which collection AssignCourseToCollection
-            // fills.
+            // fills, through the offline filter in HandleOfflineMode.
             await Task.Run(() =>
             {
-                // ParseCollection also adds courses to Courses through HandleOfflineMode. Here the
-                // assignment then replaces Courses with the returned list, so the list built up
-                // during parsing is discarded.
-                Courses = ParseCollection(currentCourses, true);
-                Archived = ParseCollection(archivedCourses, false, true);
-                Extra = ParseCollection(extraCourses, false, false, true);
+                ParseCollection(currentCourses, true);
+                ParseCollection(archivedCourses, false, true);
+                ParseCollection(extraCourses, false, false, true);
             });
 
             CoursesWithRuns = Courses?.Where(c => c.Runs?.Count > 0).ToList();
@@ -600,8 +597,7 @@ namespace ElbeRa.Classes.Data
 
         /// <summary>
         /// The three flags select the target collection: addCurrentUnits is used for current,
-        /// archived for archived, and extra together with archived for extra. Passing extra alone
-        /// routes the course to Courses.
+        /// archived for archived, and extra for extra.
         /// </summary>
         private List<CourseItem> ParseCollection(Newtonsoft.Json.Linq.JArray collection, bool addCurrentUnits = false, bool archived = false, bool extra = false)
         {
@@ -611,8 +607,8 @@ namespace ElbeRa.Classes.Data
 
             foreach (var item in collection)
             {
-                // Logging out mid-parse abandons the collection with an empty list. Courses
-                // already added through HandleOfflineMode stay in place.
+                // Logging out mid-parse abandons the rest of the collection. Courses already
+                // added through HandleOfflineMode stay in place.
                 if (RenviniaElearning.WasLoggedOut || RenviniaElearning.ManualLoggedOut)
                 {
                     return new List<CourseItem>();
@@ -682,15 +678,15 @@ namespace ElbeRa.Classes.Data
                     // Check if the week already exists in the database
                     var existingWeek = GetExistingWeekFromDatabase(week);
 
-                    // On the skip path the stored unit is kept as it is, apart from its parent id,
-                    // and is not persisted again. The version comparison writes only to the fresh
-                    // week, which is then thrown away.
+                    // On the skip path the stored unit is kept as it is, apart from its parent id
+                    // and a newer version found by the comparison, and is not persisted again.
                     if (SkipUnitParsing && existingWeek != null)
                     {
                         existingWeek.ParentCourseId = course.id;
                         course.WeekIds.Add(existingWeek.Id);
 
                         HandleWeekVersioning(week, existingWeek);
+                        existingWeek.UpdateAvailable |= week.UpdateAvailable;
 
                         if (addCurrentUnits)
                         {
@@ -876,8 +872,8 @@ namespace ElbeRa.Classes.Data
 
         private void AssignCourseToCollection(CourseItem course, bool archived, bool extra)
         {
-            // The archived flag wins over extra. A course marked neither goes to Courses.
-            if (!archived)
+            // The extra flag wins over archived. A course marked neither goes to Courses.
+            if (!archived && !extra)
             {
                 Courses.Add(course);
             }
@@ -1031,9 +1027,7 @@ namespace ElbeRa.Classes.Data
                     Courses = currentCourses;
                     Archived = archivedCourses;
                     Extra = extraCourses;
-                    // Unlike the online path, a course with null Runs throws here. The catch below
-                    // then leaves the lists partly reassigned.
-                    CoursesWithRuns = Courses?.Where(c => c.Runs.Count > 0).ToList();
+                    CoursesWithRuns = Courses?.Where(c => c.Runs?.Count > 0).ToList();
 
 
                     ManifestLoader.GetAssociatedDownloadedWeeks(Courses?.ToList());
