@@ -108,8 +108,8 @@ namespace ElbeRa
         /// <summary>
         /// Rebuilds the displayed lists from the parser. With no preselected course it sorts on a
         /// worker thread; with one it always shows the archived list. Items are appended without
-        /// clearing, so repeated calls can add duplicates, and SortOutRedundantCourses removes them
-        /// from Courses.
+        /// clearing; a course already in its list is not added again, so repeated calls add no
+        /// duplicates.
         /// </summary>
         private async Task UpdateCourseUi()
         {
@@ -145,17 +145,17 @@ namespace ElbeRa
             {
                 // A course flagged both Archive and Extra lands in both of those lists. Only
                 // courses with neither flag go to Courses.
-                if (course.Archive)
+                if (course.Archive && !Archived.Contains(course))
                 {
                     Archived.Add(course);
                 }
 
-                if (course.Extra)
+                if (course.Extra && !Extra.Contains(course))
                 {
                     Extra.Add(course);
                 }
 
-                if (!course.Archive && !course.Extra)
+                if (!course.Archive && !course.Extra && !Courses.Contains(course))
                 {
                     Courses.Add(course);
                 }
@@ -295,7 +295,8 @@ namespace ElbeRa
                     {
                         // On the first click, preselectedCourseItem is set and the detail view
                         // opens. Later clicks on the same course reuse it. This changes the
-                        // parser's own course objects: their Weeks lists are cleared in place.
+                        // parser's own course objects: their Weeks lists are cleared in place, and
+                        // closing the detail view reads the units back.
                         if (course.id == week.CourseParent.id && preselectedCourseItem == null)
                         {                   
                              course.Weeks.Clear();
@@ -497,9 +498,12 @@ namespace ElbeRa
                             archiveCourse.Weeks = new ObservableCollection<WeekItem>(wordDownloadedItemList);
                             archiveCourse.Archive = true;
 
+                            // It goes to Archived as well, because the callers that show the
+                            // archive point Courses at Archived.
                             if (hasDownloadedWeeks)
                             {
                                 Courses.Add(archiveCourse);
+                                Archived.Add(archiveCourse);
                             }
 
                         }
@@ -550,7 +554,7 @@ namespace ElbeRa
         /// <summary>
         /// Removes extra courses whose units all have no available files. Then the first remaining
         /// extra is shown at the top as a combined "Extras" entry, which overwrites its title and
-        /// code. The all parameter is not read.
+        /// code; the list holds that entry once. The all parameter is not read.
         /// </summary>
         private void AddExtrasToStart(bool all = false)
         {
@@ -571,6 +575,8 @@ namespace ElbeRa
                 {
                     RenviniaElearning.manifestParser.Extra[0].Title = "Extras";
                     RenviniaElearning.manifestParser.Extra[0].Code = "All Extras";
+                    // An entry put in by an earlier call is moved to the start, not added again.
+                    Courses.Remove(RenviniaElearning.manifestParser.Extra[0]);
                     Courses.Insert(0, RenviniaElearning.manifestParser.Extra[0]);
                     Courses[0].Extra = true;
                 }
@@ -645,9 +651,20 @@ namespace ElbeRa
             btnCloseCourseDetailView.Visibility = Visibility.Collapsed;
             CourseProgressHolder.Visibility = Visibility.Collapsed;
 
+            // In offline mode a unit click trimmed the opened course to that unit, so its units are
+            // read back from the database first.
+            if (RenviniaStatus.OfflineMode && preselectedCourseItem != null)
+            {
+                Classes.Data.ManifestLoader.GetAssociatedWeeks(new List<CourseItem> { preselectedCourseItem });
+            }
             // Returns to the full list for the active view and then clears the preselection, so
-            // the offline detail view can be opened again.
+            // the offline detail view can be opened again. The archive is listed through Courses,
+            // as when it is opened.
             ResetOverviewListView(archiveActive ? RenviniaElearning.manifestParser.Archived : RenviniaElearning.manifestParser.Courses );
+            if (archiveActive)
+            {
+                Courses = Archived;
+            }
             preselectedCourseItem = null;
             LibraryManager.OpenedCourse = null;
             CheckArchiveButtonVisibility();

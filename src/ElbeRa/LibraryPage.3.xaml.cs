@@ -64,9 +64,8 @@ namespace ElbeRa
             archivedComboBox.SetBinding(ItemsControl.ItemsSourceProperty, PageBinding(nameof(Archived), BindingMode.OneWay));
             archivedComboBox.ItemTemplate = LoadTemplate(CourseCodeTemplate);
 
-            // OneTime reads ComboWeeks once, so assigning a new collection later does not reach
-            // the grid.
-            weeksGridView.SetBinding(ItemsControl.ItemsSourceProperty, PageBinding(nameof(ComboWeeks), BindingMode.OneTime));
+            // OneWay, so a new ComboWeeks collection for another course reaches the grid.
+            weeksGridView.SetBinding(ItemsControl.ItemsSourceProperty, PageBinding(nameof(ComboWeeks), BindingMode.OneWay));
             weeksGridView.ItemTemplate = LoadTemplate(WeekTemplate);
 
             Binding sizeBinding = PageBinding(nameof(DownloadSize), BindingMode.OneWay);
@@ -74,8 +73,8 @@ namespace ElbeRa
             sizeBinding.FallbackValue = "0";
             downloadSizeText.SetBinding(TextBlock.TextProperty, sizeBinding);
 
-            // OneTime means later changes to CoursesProgress do not move the bar.
-            coursesProgressBar.SetBinding(RangeBase.ValueProperty, PageBinding(nameof(CoursesProgress), BindingMode.OneTime));
+            // OneWay, so the bar follows CoursesProgress while the courses load.
+            coursesProgressBar.SetBinding(RangeBase.ValueProperty, PageBinding(nameof(CoursesProgress), BindingMode.OneWay));
 
             coursesListView.SetBinding(ItemsControl.ItemsSourceProperty, PageBinding(nameof(Courses), BindingMode.OneWay));
             coursesListView.ItemTemplate = LoadTemplate(CourseListTemplate);

@@ -39,9 +39,10 @@ namespace ElbeRa {
         await CoreApplication.MainView.CoreWindow.Dispatcher.RunAsync(CoreDispatcherPriority.Low, () => {
          try {
           //add only when not already in library (e. g. course needs to be put on last position after update)
-          var courseAlreadyInLibrary = Courses.Any(p => p.id == course?.id);
+          var courseAlreadyInLibrary = Courses.Any(p => p.id == course?.id) || Archived.Any(p => p.id == course?.id) || Extra.Any(p => p.id == course?.id);
           // Nothing is added when the course is null or one with the same id is already in
-          // Courses. Archive wins over Extra, so an archived extra course goes only to Archived.
+          // Courses, Archived or Extra. Archive wins over Extra, so an archived extra course goes
+          // only to Archived.
           if (course != null && !courseAlreadyInLibrary && !course.Archive && !course.Extra)
             Courses.Add(course);
           if (course != null && !courseAlreadyInLibrary && course.Archive) Archived?.Add(course);

@@ -100,10 +100,11 @@ namespace ElbeRa
                 CourseListview.Visibility = Visibility.Visible;
                 courseOverviewPanel
                     .Opacity = 1;
-                // These two handlers are added without a prior removal, unlike the parser events
-                // below. Repeated visits through this branch therefore stack additional Completed
-                // and Failed subscriptions.
+                // Removed before being added, like the parser events below, so repeated visits
+                // through this branch keep one Completed and one Failed subscription.
+                RenviniaElearning.manifestLoader.Completed -= ManifestLoaderOnCompleted;
                 RenviniaElearning.manifestLoader.Completed += ManifestLoaderOnCompleted;
+                RenviniaElearning.manifestLoader.Failed -= ManifestLoader_Failed;
                 RenviniaElearning.manifestLoader.Failed += ManifestLoader_Failed;
 
                 // Removing each handler before adding it keeps one subscription per event, so

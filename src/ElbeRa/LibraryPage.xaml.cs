@@ -63,9 +63,11 @@ namespace ElbeRa
         private int tickCount;
 
         private CourseItem preselectedCourseItem;
-        private ObservableCollection<CourseItem> _courses;
-        private ObservableCollection<CourseItem> _archived;
-        private ObservableCollection<CourseItem> _extra;
+        // Empty until a branch of OnNavigatedTo fills them; the emergency branch leaves them to
+        // the parser events, which add to them.
+        private ObservableCollection<CourseItem> _courses = new ObservableCollection<CourseItem>();
+        private ObservableCollection<CourseItem> _archived = new ObservableCollection<CourseItem>();
+        private ObservableCollection<CourseItem> _extra = new ObservableCollection<CourseItem>();
         private ObservableCollection<WeekItem> _comboWeeks;
         private float _coursesProgress;
         /// <summary>
@@ -141,7 +143,7 @@ namespace ElbeRa
             // The overview is shown unless the app is in emergency mode and that mode is not
             // ignored. Simulating emergency mode always shows it. Example: Emergency with
             // IgnoreEmergencyMode false and no simulation keeps the overview hidden.
-            if ((RenviniaElearning.RenviniaStatus.OnlineStatus != OnlineStatus.Emergency && !RenviniaElearning.IgnoreEmergencyMode) || RenviniaElearning.SimulateEmergencyMode)
+            if ((RenviniaElearning.RenviniaStatus.OnlineStatus != OnlineStatus.Emergency || RenviniaElearning.IgnoreEmergencyMode) || RenviniaElearning.SimulateEmergencyMode)
             {
                 RootProgressHolder.Visibility = Visibility.Collapsed;
                 courseOverviewPanel.Visibility = Visibility.Visible;
@@ -290,12 +292,14 @@ namespace ElbeRa
             {
                 return;
             }
-            // The loop does not stop at a match, so the last match wins. If the course is not in
-            // Courses, the index is taken from Extra. If it is in neither, -1 clears the combo box
-            // selection.
-            for (var i = 0; i <= Courses.Count - 1; i++)
+            // The loop does not stop at a match, so the last match wins. An archived course is
+            // looked up in Archived, which its combo box lists, any other in Courses. If it is not
+            // found there, the index is taken from Extra. If it is in neither, -1 clears the combo
+            // box selection.
+            var listed = preselectedCourse.Archive ? Archived : Courses;
+            for (var i = 0; i <= listed.Count - 1; i++)
             {
-                if (Courses[i].id == preselectedCourse.id)
+                if (listed[i].id == preselectedCourse.id)
                 {
                     index = i;
                 }

@@ -87,6 +87,13 @@ namespace ElbeRa
             PolicyNavItem.Content = RenviniaElearning.loader.GetString("navPolicy/Content");
         }
 
+        protected override void OnNavigatedFrom(NavigationEventArgs e)
+        {
+            // The frame is left on logout and never shown again (a login builds a new one), so it
+            // stops listening to the status object it subscribed to in the constructor.
+            Status.StatusChanged -= RenviniaStatus_StatusChanged;
+        }
+
         private void ContentFrame_NavigationFailed(object sender, NavigationFailedEventArgs e)
         {
         }
@@ -346,7 +353,7 @@ namespace ElbeRa
             // reaches its first await. The navigation below does not wait for it to finish.
             await Dispatcher.RunAsync(CoreDispatcherPriority.Low, SetNavView);
 
-            if (RenviniaElearning.UserRole == "facilitator")
+            if (RenviniaElearning.UserRole?.ToLower() == "facilitator")
             {
                 // Any status not listed here, such as LocalNetworkOffline, leaves the content
                 // frame unchanged.

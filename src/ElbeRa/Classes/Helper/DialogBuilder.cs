@@ -23,8 +23,9 @@ namespace ElbeRa.Classes.Helper
         public static async void SingleOkButtonDialog(string myMessage, string title = "")
         {
             // Showing the dialog on the main view's dispatcher lets callers on any thread use this
-            // method; async void means callers cannot await or observe failures.
-            await Windows.ApplicationModel.Core.CoreApplication.MainView.CoreWindow.Dispatcher.RunAsync(CoreDispatcherPriority.Low, async () =>
+            // method; async void means callers cannot await or observe failures. While another
+            // dialog is open, this one is not shown (tryToShowDialog).
+            await Windows.ApplicationModel.Core.CoreApplication.MainView.CoreWindow.Dispatcher.RunAsync(CoreDispatcherPriority.Low, () =>
             {
                 var myDialog = new MessageDialog(myMessage, title);
                 myDialog.Commands.Add(new UICommand(RenviniaElearning.loader.GetString("labelOk"), (command) =>
@@ -33,7 +34,7 @@ namespace ElbeRa.Classes.Helper
                 }, 0));
 
                 myDialog.DefaultCommandIndex = 0;
-                await myDialog.ShowAsync();
+                tryToShowDialog(myDialog);
             });
         }
 
