@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
+using System.Reflection;
 using System.Threading.Tasks;
 using ElbeRa.Classes.Data;
 using ElbeRa.Classes.DataModel;
@@ -58,6 +60,30 @@ namespace ElbeRa.Tests
             await new FreshDeskHelper().GetUnsentTickets(tryToResend);
 
             Assert.Equal(kept, Database.GetUnsentTickets("u1").Any());
+        }
+
+        [Fact]
+        public void HelpdeskRequestsAuthenticateWithBasic()
+        {
+            var request = (HttpRequestMessage)typeof(FreshdeskManager).GetMethod("BuildRequest", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(RenviniaElearning.FdManager, new object[] { HttpMethod.Get, "https://helpdesk.example/api/v2/tickets" });
+
+            Assert.Equal("Basic", request.Headers.Authorization.Scheme);
+        }
+
+        /// <summary>
+        /// A stored ticket without requester email gets the one that the fetched details name.
+        /// </summary>
+        [Fact]
+        public void TicketDetailsFillTheMissingRequesterEmail()
+        {
+            Database.TicketCollection.Persist(new TicketResponseModel { guid = Guid.NewGuid(), id = "7", RenviniaId = "u1", status = 2 });
+            var details = new TicketResponseModel { id = "7", status = 2, requester = new TicketResponseModel.TicketRequester { email = "user@example.org" } };
+
+            typeof(FreshdeskManager).GetMethod("UpdateDatabaseTicket", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(RenviniaElearning.FdManager, new object[] { "7", details });
+
+            Assert.Equal("user@example.org", Database.GetTicketById("7").requester_email);
         }
 
         [Theory]

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using ElbeRa.Classes;
@@ -261,6 +263,30 @@ namespace ElbeRa.Tests
             ManifestLoader.GetAssociatedWeeks(new List<CourseItem> { null, course });
 
             Assert.Equal(new[] { "a", "b" }, course.Weeks.Select(w => w.Id));
+        }
+
+        [Fact]
+        public async Task EmergencyManifestRequestLeavesTheManifestAddress()
+        {
+            var oAuth = new OAuthHandler();
+            oAuth.Init();
+            var url = typeof(OAuthHandler).GetField("ManifestUrl", BindingFlags.NonPublic | BindingFlags.Instance);
+            var normal = url.GetValue(oAuth);
+            RenviniaElearning.RenviniaStatus.OnlineStatus = OnlineStatus.Emergency;
+
+            // No server answers here; only the address kept for the next request matters.
+            try { await oAuth.GetManifest(); } catch (HttpRequestException) { }
+
+            Assert.Equal(normal, url.GetValue(oAuth));
+        }
+
+        [Fact]
+        public void PauseAndResumeBeforeAnyDownloadDoNothing()
+        {
+            var manager = new DownloadManager();
+
+            manager.PauseAll_Click();
+            manager.ResumeAll_Click();
         }
     }
 }

@@ -63,7 +63,7 @@ namespace Quavodor.Helpers
             if (useCredentials)
                 httpClientHandler.Credentials = new NetworkCredential(user, password);
             var resu = new HttpResponseMessage();
-            var client = new HttpClient(httpClientHandler);
+            using var client = new HttpClient(httpClientHandler);
             var httpRequest = new HttpRequestMessage(HttpMethod.Get, myUrl);
 
 
@@ -73,9 +73,9 @@ namespace Quavodor.Helpers
                 // downloaded.
                 resu = await client.SendAsync(httpRequest, HttpCompletionOption.ResponseHeadersRead);
             }
-            catch (TaskCanceledException) { }
+            catch (TaskCanceledException) { resu.StatusCode = HttpStatusCode.RequestTimeout; }
 
-            return resu.StatusCode;
+            using (resu) return resu.StatusCode;
         }
 
 

@@ -20,7 +20,10 @@ namespace ElbeRa.Classes.Data
         /// </summary>
         const string Descriptor = "LOCAL=user";
 
-        public async Task Encrypt(StorageFile file)
+        /// <summary>
+        /// Returns false when reading, protecting or writing the file failed.
+        /// </summary>
+        public async Task<bool> Encrypt(StorageFile file)
         {
             try
             {
@@ -49,10 +52,12 @@ namespace ElbeRa.Classes.Data
             catch (ArgumentException)
             {
                 // Invalid arguments
+                return false;
             }
             catch (FileNotFoundException)
             {
                 // File not found
+                return false;
             }
             catch (Exception exception)
             {
@@ -82,8 +87,9 @@ namespace ElbeRa.Classes.Data
                         // Encryption failed because of an invalid argument
                         break;
                 }
-                
+                return false;
             }
+            return true;
         }
 
         /// <summary>
@@ -155,10 +161,13 @@ namespace ElbeRa.Classes.Data
 
         /// <summary>
         /// Unlike Encrypt, the source file is left as it is and the protected copy goes to
-        /// targetFolder under newFileName.
+        /// targetFolder under newFileName. Returns null on any failure, and also when the source
+        /// is empty, since no target is then created.
         /// </summary>
-        public async Task WriteToEncrpytedFile(StorageFile file, StorageFolder targetFolder, string newFileName)
+        public async Task<StorageFile> WriteToEncrpytedFile(StorageFile file, StorageFolder targetFolder, string newFileName)
         {
+            StorageFile TargetFile = null;
+
             try
             {
                 IBuffer PlainBuffer = await FileIO.ReadBufferAsync(file);
@@ -166,14 +175,16 @@ namespace ElbeRa.Classes.Data
                 {
                     var Provider = string.IsNullOrEmpty(Descriptor) ? new DataProtectionProvider() : new DataProtectionProvider(Descriptor);
                     IBuffer ProtectedBuffer = await Provider.ProtectAsync(PlainBuffer);
-                    StorageFile TargetFile = await targetFolder.CreateFileAsync(newFileName, CreationCollisionOption.ReplaceExisting);
+                    TargetFile = await targetFolder.CreateFileAsync(newFileName, CreationCollisionOption.ReplaceExisting);
                     await FileIO.WriteBufferAsync(TargetFile, ProtectedBuffer);
                 }
             }
             catch (Exception)
             {
                 // Handle errors
+                return null;
             }
+            return TargetFile;
         }
 
         private async Task<(DataReader dataReader, InMemoryRandomAccessStream ras)> GetDataReader(StorageFile file)

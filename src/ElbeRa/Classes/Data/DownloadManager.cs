@@ -21,7 +21,7 @@ namespace ElbeRa.Classes.Data
         private string _weekId;
         public StorageFile finalFile;
         public double Percent = 0;
-        private List<DownloadOperation> activeDownloads;
+        private List<DownloadOperation> activeDownloads = new List<DownloadOperation>();
         private CancellationTokenSource cts;
         public CancellationTokenSource Cts = new CancellationTokenSource(TimeSpan.FromSeconds(120));
         public event CanceledEventHandler Canceled;
@@ -239,7 +239,7 @@ namespace ElbeRa.Classes.Data
                 activeDownloads.Remove(download);
             }
 
-            return true;
+            return false;
         }
 
         private bool IsExceptionHandled(string title, Exception ex, DownloadOperation download = null)

@@ -56,7 +56,7 @@ namespace ElbeRa.Classes.Data
             // Construct the HTTP POST request message
             var httpClient = new Windows.Web.Http.HttpClient();
 
-            httpClient.DefaultRequestHeaders.Add("Authorization", "Bearer " + base64Key);
+            httpClient.DefaultRequestHeaders.Add("Authorization", "Basic " + base64Key);
 
             // Obtain information about the device
             string systemInformation = JsonConvert.SerializeObject(RenviniaElearning.SystemInfo);
@@ -94,11 +94,10 @@ namespace ElbeRa.Classes.Data
                         {
                         string responseMessageString = await responseMessage.Content.ReadAsStringAsync();
                         // The ticket is persisted even when the status code is not a success; the
-                        // flag then marks it unsent, yet the method still reports true.
+                        // flag then marks it unsent, and the method reports false.
                         TicketResponseModel trm = PersistTicket(responseMessageString, form.Email, responseMessage.IsSuccessStatusCode, resending);
-                        // True here means a response arrived, not that the helpdesk accepted the
-                        // ticket.
-                        return (true, trm);
+                        // True here means the helpdesk accepted the ticket.
+                        return (responseMessage.IsSuccessStatusCode, trm);
                         }
                     }
                 catch (ArgumentNullException) { }
@@ -317,9 +316,8 @@ namespace ElbeRa.Classes.Data
                     {
                     // Update details (particularly email)
                     trm.email = ticketModel.email;
-                    // The requester email is refreshed only when the stored copy already has one,
-                    // so a copy saved without a requester never gains one here.
-                    if (trm.requester_email != null)
+                    // The requester email is filled in only when the stored copy has none yet.
+                    if (trm.requester_email == null)
                         trm.requester_email = ticketModel.requester?.email;
                     trm.status = ticketModel.status;
                     trm.priority = ticketModel.priority;
@@ -341,7 +339,7 @@ namespace ElbeRa.Classes.Data
                 {
                 RequestUri = new Uri(thisApiUrl),
                 Headers = {
-                      Authorization = new AuthenticationHeaderValue("Authorization", this.base64Key)
+                      Authorization = new AuthenticationHeaderValue("Basic", this.base64Key)
                 }
                 };
             return httpMessage;

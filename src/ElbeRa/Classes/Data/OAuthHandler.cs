@@ -97,8 +97,13 @@ namespace ElbeRa.Classes.Data
             catch (TaskCanceledException ex)
             {
                 AppCenterLog.Error("OAuthHandler / ConnectPost", ex.Message + " Cancel exception.");
+                FireFailed(new EventArgs());
                 httpClient.Dispose();
                 return;
+            }
+            catch (Exception ex)
+            {
+                Crashes.TrackError(ex);
             }
          
             if (response != null)
@@ -128,6 +133,7 @@ namespace ElbeRa.Classes.Data
                         }
                         catch (NullReferenceException ex)
                         {
+                            data = null;
                             loginFailReason = LoginFailReason.ServerError;
                             Crashes.TrackError(ex);
                         }
@@ -177,7 +183,7 @@ namespace ElbeRa.Classes.Data
 
                 HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, this.ToString())
                 {
-                    RequestUri = new Uri(FacilitatorUrl + courseId + "?" + RenviniaElearning.AccessToken + RenviniaElearning.SwitchUser)
+                    RequestUri = new Uri(FacilitatorUrl + courseId + "?" + RenviniaElearning.SwitchUser)
                 };
 
                
@@ -204,7 +210,7 @@ namespace ElbeRa.Classes.Data
             HttpClient httpClient = new HttpClient();
             httpClient.DefaultRequestHeaders.Add("Authorization", "Bearer " + RenviniaElearning.AccessToken);
 
-            ManifestUrl = RenviniaElearning.RenviniaStatus.OnlineStatus == OnlineStatus.Emergency && !RenviniaElearning.IgnoreEmergencyMode ? this.ManifestEmergencyUrl : this.ManifestUrl;
+            string manifestUrl = RenviniaElearning.RenviniaStatus.OnlineStatus == OnlineStatus.Emergency && !RenviniaElearning.IgnoreEmergencyMode ? this.ManifestEmergencyUrl : this.ManifestUrl;
 
             string returnValue = "";
 
@@ -212,7 +218,7 @@ namespace ElbeRa.Classes.Data
 
                 HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, this.ToString())
                 {
-                    RequestUri = new Uri(ManifestUrl + "?" + RenviniaElearning.AccessToken + RenviniaElearning.SwitchUser)
+                    RequestUri = new Uri(manifestUrl + "?" + RenviniaElearning.SwitchUser)
                 };
 
                 response = await httpClient.SendAsync(request);
@@ -225,7 +231,7 @@ namespace ElbeRa.Classes.Data
                     httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", RenviniaElearning.AccessToken);
                     request = new HttpRequestMessage(HttpMethod.Get, this.ToString())
                     {
-                        RequestUri = new Uri(ManifestUrl + "?" + RenviniaElearning.AccessToken + RenviniaElearning.SwitchUser)
+                        RequestUri = new Uri(manifestUrl + "?" + RenviniaElearning.SwitchUser)
                     };
 
                     response = await httpClient.SendAsync(request);
@@ -264,7 +270,7 @@ namespace ElbeRa.Classes.Data
 
                 HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, this.ToString())
                 {
-                    RequestUri = new Uri(UserUrl + "?" + RenviniaElearning.AccessToken)
+                    RequestUri = new Uri(UserUrl)
                 };
 
                 response = await httpClient.SendAsync(request);
@@ -276,7 +282,7 @@ namespace ElbeRa.Classes.Data
                     httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", RenviniaElearning.AccessToken);
                     request = new HttpRequestMessage(HttpMethod.Get, this.ToString())
                     {
-                        RequestUri = new Uri(UserUrl + "?" + RenviniaElearning.AccessToken)
+                        RequestUri = new Uri(UserUrl)
                     };
 
                     response = await httpClient.SendAsync(request);

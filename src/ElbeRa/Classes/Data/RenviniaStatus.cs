@@ -13,6 +13,7 @@ using Windows.UI;
 using Windows.UI.Core;
 using Windows.UI.Xaml.Media;
 using Microsoft.Toolkit.Uwp.Helpers;
+using Microsoft.AppCenter.Crashes;
 using Application = Windows.UI.Xaml.Application;
 
 #nullable enable
@@ -197,6 +198,12 @@ namespace ElbeRa.Classes.Data
             if (HasInternet)
             {
                 OnlineStatus = ElbeRa.Classes.OnlineStatus.Online;
+            }
+            // Without internet an earlier Emergency is cleared too, so that the network check
+            // below decides the mode unless the server still reports emergency.
+            else if (OnlineStatus == ElbeRa.Classes.OnlineStatus.Emergency)
+            {
+                OnlineStatus = ElbeRa.Classes.OnlineStatus.NotSet;
             }
            
             await CheckForOfflineQualification();
@@ -450,8 +457,15 @@ namespace ElbeRa.Classes.Data
             NetworkChangeAlreadyRunning = true;
             // Works on the instance held in RenviniaElearning.RenviniaStatus, which Logout
             // replaces, rather than on this one.
-            await RenviniaElearning.RenviniaStatus.CheckSaintModes();
-            await RenviniaElearning.RenviniaStatus.CheckNetworkModes();
+            try
+            {
+                await RenviniaElearning.RenviniaStatus.CheckSaintModes();
+                await RenviniaElearning.RenviniaStatus.CheckNetworkModes();
+            }
+            catch (Exception ex)
+            {
+                Crashes.TrackError(ex);
+            }
             NetworkChangeAlreadyRunning = false;
             FireStatusChanged(new EventArgs(), OnlineStatus);
         }

@@ -30,9 +30,8 @@ namespace ElbeRa.Classes.Helper
             var culture = CultureInfo.CurrentCulture.Name;
 
             var diag = ProcessDiagnosticInfo.GetForCurrentProcess();
-            // This reads the architecture of the assembly holding string, not of the device
-            // itself.
-            var cpu = typeof(string).GetTypeInfo().Assembly.GetName().ProcessorArchitecture.ToString();
+            // The architecture of the device's operating system, e.g. X64 or Arm64.
+            var cpu = System.Runtime.InteropServices.RuntimeInformation.OSArchitecture.ToString();
             // Each GetReport call takes a fresh report, so kernel and user time come from two
             // separate moments, as do bytes read and written.
             var cpuKernelUsage = diag.CpuUsage.GetReport().KernelTime.ToString();
