@@ -85,9 +85,11 @@ namespace ElbeRa.Tests
             Database.TicketCollection.Persist(Ticket("21", "u1", status: 3));
             Database.TicketCollection.Persist(Ticket("22", "u1", status: 5));
             Database.TicketCollection.Persist(Ticket("23", "u2"));
+            Database.TicketCollection.Persist(Ticket("24", "u4", status: 5));
 
             Assert.Equal("21", Database.GetNewestTicket("u1").id);
             Assert.Null(Database.GetNewestTicket("u3"));
+            Assert.Null(Database.GetNewestTicket("u4"));
         }
 
         [Fact]
@@ -116,6 +118,21 @@ namespace ElbeRa.Tests
 
             Assert.Equal(new[] { "w2", "w1" }, Database.GetWeekItemsByCourseId("c1").Select(w => w.Id));
             Assert.Equal(2, Database.NumGetAllWeeksDownloaded());
+        }
+
+        [Fact]
+        public void EachStoredCourseWithDownloadedWeeksIsListedOnce()
+        {
+            Database.CourseCollection.Persist(new CourseItem { guid = Guid.NewGuid(), id = "c1", WeekIds = new List<string> { "w1", "w3" } });
+            Database.CourseCollection.Persist(new CourseItem { guid = Guid.NewGuid(), id = "c2", WeekIds = new List<string> { "w4" } });
+            Database.WeekCollection.Persist(Week("w1", "c1", 0, downloaded: true));
+            Database.WeekCollection.Persist(Week("w2", "gone", 0, downloaded: true));
+            Database.WeekCollection.Persist(Week("w3", "c1", 1, downloaded: true));
+            Database.WeekCollection.Persist(Week("w4", "c2", 0, downloaded: true));
+
+            Assert.Equal(new[] { "c1", "c2" }, Database.GetAllCoursesWithDownloadedWeeks().Select(c => c.id));
+            Assert.Equal("c1,gone,c2,", Database.GetAllCourseIdsWithDownloadedWeeks());
+            Assert.Equal(new[] { "c1", "c2" }, Database.GetCoursesWithDownloadedWeeksFromCollection(Database.GetAllCourses()).Select(c => c.id));
         }
 
         [Fact]

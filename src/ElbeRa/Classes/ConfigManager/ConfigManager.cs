@@ -21,6 +21,7 @@ namespace ElbeRa.Classes.ConfigManager
         public static async void CreateConfig(string fileName, StorageFolder folder)
         {
             IniFolder = folder;
+            IniFilename = fileName;
             // Addresses start empty and all ports zero; only the storage folder gets a value here.
             Config = new Configuration("", "", 0, 0, 0);
             Config.NetworkStorageFolder = @"E:\jw_data_test_folder\content";
@@ -38,12 +39,17 @@ namespace ElbeRa.Classes.ConfigManager
         // read configuration from json file
         public static async Task<Configuration> Load()
         {
-            // A null IniFolder ends in a null result rather than an exception.
+            // A null IniFolder or a file not written yet ends in a null result rather than an
+            // exception.
             try
             {
                 IniFile = await IniFolder.GetFileAsync(IniFilename);
             }
             catch (NullReferenceException e)
+            {
+                return null;
+            }
+            catch (FileNotFoundException)
             {
                 return null;
             }
@@ -67,7 +73,7 @@ namespace ElbeRa.Classes.ConfigManager
         public static async Task SaveConfig(StorageFolder folder, string filename)
         {
             var output = JsonConvert.SerializeObject(Config, Formatting.Indented);
-            await StoreConfigAsJsonFile(folder, JsonConvert.SerializeObject(Config), IniFilename);
+            await StoreConfigAsJsonFile(folder, JsonConvert.SerializeObject(Config), filename);
         }
 
         public static async Task StoreConfigAsJsonFile(StorageFolder folder, string json, string filename)

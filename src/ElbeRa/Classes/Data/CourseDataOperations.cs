@@ -128,15 +128,14 @@ namespace ElbeRa.Classes.Data
                 zip.ExtractExistingFile = ExtractExistingFileAction.OverwriteSilently;
                 zip.ExtractProgress += DotNetZip_ExtractProgress;
                 // The first entry decides the layout; an archive with no entries leaves rootName
-                // null and the Split below throws NullReferenceException, which none of the catch
-                // blocks handle.
+                // null and is reported as a failure below.
                 var rootName = zip.Entries.FirstOrDefault()?.FileName;
 
                 // The week folder is named after the archive file without its extension, so an
                 // archive called "week3.zip" is unpacked into "week3".
                 _weekItem.WeekFolder = Path.GetFileNameWithoutExtension(zip.Name);
                 var rootFolder = Path.GetPathRoot(zip.Entries.FirstOrDefault()?.FileName);
-                string folderName = rootName.Split('/')[0];
+                string folderName = (rootName ?? throw new InvalidDataException("Archive has no entries: " + zip.Name)).Split('/')[0];
 
                 if (await RenviniaElearning.CoursesFolder.ContainsFolderAsync(_weekItem.WeekFolder))
                 {
@@ -160,7 +159,8 @@ namespace ElbeRa.Classes.Data
                     }
                     catch (ZipException z1Ex)
                     {
-                        // it's ok
+                        ZipDataOperationError = true;
+                        FireFailed(null);
                     }
                 }
                 else
@@ -173,11 +173,12 @@ namespace ElbeRa.Classes.Data
                     }
                     catch (ZipException z2Ex)
                     {
-                        // it's ok
+                        ZipDataOperationError = true;
+                        FireFailed(null);
                     }
                 }
             }
-            catch (BadReadException brEx)
+            catch (ZipException brEx)
             {
                 ZipDataOperationError = true;
                 FireFailed(null);

@@ -127,13 +127,16 @@ namespace ElbeRa.Classes.Data
             // released before the folder is opened again.
             LottieUWP.Utils.Utils.CloseQuietly(Session);
             Session = new Session(platform, RenviniaElearning.DbFolder.Path);
+            TicketFile = Session["tickets.dat"];
             CourseFile = Session["courses.dat"];
             WeekFile = Session["weeks.dat"];
             try
 
             {
+                TicketCollection = TicketFile.Collection<TicketResponseModel, Guid>("ticket", g => g.guid);
                 CourseCollection = CourseFile.Collection<CourseItem, Guid>("course", g => g.guid);
                 WeekCollection = WeekFile.Collection<WeekItem, Guid>("week", g => g.guid);
+                UnitIndexes = WeekFile.Collection<WeekItem, string, UnitIndexDefinition>("weeks", week => week?.Id);
             }
             catch (System.IO.FileLoadException)
             {
@@ -199,7 +202,7 @@ namespace ElbeRa.Classes.Data
             var tickets = TicketCollection?.All.Where(c => c.RenviniaId == renviniaId).ToList();
             if (tickets != null && tickets?.Count > 0)
             {
-                return tickets.OrderByDescending(c => c.id).Where(c => c.status < 5).First();
+                return tickets.OrderByDescending(c => c.id).Where(c => c.status < 5).FirstOrDefault();
             }
             return null;
         }
@@ -256,10 +259,10 @@ namespace ElbeRa.Classes.Data
                 // Skips courses already added, so a course with three downloaded weeks appears
                 // once. Order follows the first downloaded week seen for each course.
                 var exists = list.Count(c => c.id == downloadedWeek.ParentCourseId);
-                if (exists == 0)
+                // A week whose parent course is not stored adds no entry.
+                if (exists == 0 && GetCourseItemById(downloadedWeek.ParentCourseId) is CourseItem course)
                 {
-                    // The entry is null if the parent course is not stored.
-                    list.Add(GetCourseItemById(downloadedWeek.ParentCourseId));
+                    list.Add(course);
                 }
             }
             return list;
@@ -277,6 +280,7 @@ namespace ElbeRa.Classes.Data
                 var exists = list.Count(c => c.id == downloadedWeek.ParentCourseId);
                 if (exists == 0)
                 {
+                    list.Add(new CourseItem { id = downloadedWeek.ParentCourseId });
                     ret += downloadedWeek.ParentCourseId + ",";
                 }
             }
@@ -309,7 +313,7 @@ namespace ElbeRa.Classes.Data
                 }
                 if (course.Weeks.Count > 0)
                 {
-                    list.Add(course); break;
+                    list.Add(course);
                 }
             }
             return list;

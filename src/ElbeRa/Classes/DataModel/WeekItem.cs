@@ -271,15 +271,14 @@ namespace ElbeRa.Classes.DataModel
         /// <summary>
         /// Download runs from a fresh manager and CourseDataOperations each time, so handlers from
         /// an earlier run are not attached to this one. A missing file shows a dialog. Any other
-        /// exception ends the method with no dialog and no tile reset.
+        /// exception resets the tile and shows the download error, as a failed download does.
         /// </summary>
         public async void StartDownload(bool useLocalNetwork, bool update)
         {
             WeekCourseDataOperations = new CourseDataOperations(this);
             ThisItemState = ItemState.DownloadIdle;
 
-            // Sets the backing field directly, so no UpdateAvailable notification is raised here.
-            _updateAvailable = false;
+            UpdateAvailable = false;
 
             FindNameInSubtree<StackPanel>(gvi, "PanelDefault").Visibility = Visibility.Visible;
             FindNameInSubtree<StackPanel>(gvi, "Buttons").Visibility = Visibility.Visible;
@@ -322,6 +321,7 @@ namespace ElbeRa.Classes.DataModel
             }
             catch (Exception)
             {
+                WeekDownloadMangerOnFailed(this, EventArgs.Empty);
             }
         }
         /// <summary>
