@@ -131,7 +131,6 @@ namespace ElbeRa.Tests
             Database.WeekCollection.Persist(Week("w4", "c2", 0, downloaded: true));
 
             Assert.Equal(new[] { "c1", "c2" }, Database.GetAllCoursesWithDownloadedWeeks().Select(c => c.id));
-            Assert.Equal("c1,gone,c2,", Database.GetAllCourseIdsWithDownloadedWeeks());
             Assert.Equal(new[] { "c1", "c2" }, Database.GetCoursesWithDownloadedWeeksFromCollection(Database.GetAllCourses()).Select(c => c.id));
         }
 

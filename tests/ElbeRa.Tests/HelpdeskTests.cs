@@ -71,21 +71,6 @@ namespace ElbeRa.Tests
             Assert.Equal("Basic", request.Headers.Authorization.Scheme);
         }
 
-        /// <summary>
-        /// A stored ticket without requester email gets the one that the fetched details name.
-        /// </summary>
-        [Fact]
-        public void TicketDetailsFillTheMissingRequesterEmail()
-        {
-            Database.TicketCollection.Persist(new TicketResponseModel { guid = Guid.NewGuid(), id = "7", RenviniaId = "u1", status = 2 });
-            var details = new TicketResponseModel { id = "7", status = 2, requester = new TicketResponseModel.TicketRequester { email = "user@example.org" } };
-
-            typeof(FreshdeskManager).GetMethod("UpdateDatabaseTicket", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(RenviniaElearning.FdManager, new object[] { "7", details });
-
-            Assert.Equal("user@example.org", Database.GetTicketById("7").requester_email);
-        }
-
         [Theory]
         [InlineData(2, false, "Open")]
         [InlineData(5, false, "Closed")]

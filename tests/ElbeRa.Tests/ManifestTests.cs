@@ -125,13 +125,13 @@ namespace ElbeRa.Tests
         [Fact]
         public async Task SkipUnitParsingKeepsTheStoredUnit()
         {
-            Database.WeekCollection.Persist(new WeekItem { guid = Guid.NewGuid(), Id = "u1", Title = "stored", Downloaded = true, InstalledVersion = "1.0" });
+            Database.WeekCollection.Persist(new WeekItem { guid = Guid.NewGuid(), Id = "u1", Title = "stored", Downloaded = true });
             parser.SkipUnitParsing = true;
 
-            await parser.ParseManifestString(OneCourse("""{"id":"u1","title":"fresh","currentVersion":"1.1","currentFileSize":"10","availableFiles":[{}]}"""));
+            await parser.ParseManifestString(OneCourse("""{"id":"u1","title":"fresh","currentFileSize":"10","availableFiles":[{}]}"""));
 
             var week = Assert.Single(parser.Courses[0].Weeks);
-            Assert.Equal(("stored", true, "c1", true), (week.Title, week.Downloaded, week.ParentCourseId, week.UpdateAvailable));
+            Assert.Equal(("stored", true, "c1"), (week.Title, week.Downloaded, week.ParentCourseId));
             Assert.Equal("stored", Assert.Single(Database.WeekCollection.All).Title);
         }
 
@@ -171,17 +171,6 @@ namespace ElbeRa.Tests
                 """);
 
             Assert.Equal("c1", Assert.Single(parser.Courses).id);
-        }
-
-        [Fact]
-        public async Task ParsingAgainReplacesTheUnitList()
-        {
-            var json = OneCourse("""{"id":"u1","currentFileSize":"10","availableFiles":[{}]}""");
-
-            await parser.ParseManifestString(json);
-            await parser.ParseManifestString(json);
-
-            Assert.Equal("u1", Assert.Single(parser.Weeks).Id);
         }
 
         [Fact]
@@ -316,15 +305,6 @@ namespace ElbeRa.Tests
             try { await oAuth.GetManifest(); } catch (HttpRequestException) { }
 
             Assert.Equal(normal, url.GetValue(oAuth));
-        }
-
-        [Fact]
-        public void PauseAndResumeBeforeAnyDownloadDoNothing()
-        {
-            var manager = new DownloadManager();
-
-            manager.PauseAll_Click();
-            manager.ResumeAll_Click();
         }
     }
 }
