@@ -69,11 +69,11 @@ namespace Quavodor.Helpers
         {
             // True only when the file was absent before this call, so a failed download deletes
             // only a file this call created.
-            var existPreviously = !await FileExistsAsync(destinationFolder, fileName);
+            var isNewFile = !await FileExistsAsync(destinationFolder, fileName);
             // ReplaceExisting truncates a file that already exists, so that file's earlier
             // contents are not kept even when the download fails.
             var downloadFile = await destinationFolder.CreateFileAsync(fileName, CreationCollisionOption.ReplaceExisting);
-            var successfullDownload = false;
+            var successfulDownload = false;
 
 
             //download and save the file from uri.
@@ -82,8 +82,8 @@ namespace Quavodor.Helpers
 
             if (credentials != null) downloader.ServerCredential = credentials;
             var download = downloader.CreateDownload(myUri, downloadFile);
-            successfullDownload = await HandleDownloadSync(download, true);
-            if (!successfullDownload && existPreviously)
+            successfulDownload = await HandleDownloadSync(download, true);
+            if (!successfulDownload && isNewFile)
                 try
                 {
                     // A file that is already gone counts as removed, so the not-found case is
@@ -94,7 +94,7 @@ namespace Quavodor.Helpers
                 {
                 }
 
-            return successfullDownload;
+            return successfulDownload;
         }
 
         /// <summary>
