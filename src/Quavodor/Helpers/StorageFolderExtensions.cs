@@ -114,7 +114,7 @@ namespace Quavodor.Helpers
             {
                 // Start the download.
                 await download.StartAsync().AsTask(cancellationToken.Token);
-                var response = download.GetResponseInformation();
+                download.GetResponseInformation();
                 return true;
             }
             catch (UnauthorizedAccessException)
