@@ -62,7 +62,7 @@ namespace Quavodor.Helpers
             httpClientHandler.PreAuthenticate = true;
             if (useCredentials)
                 httpClientHandler.Credentials = new NetworkCredential(user, password);
-            var resu = new HttpResponseMessage();
+            var response = new HttpResponseMessage();
             using var client = new HttpClient(httpClientHandler);
             var httpRequest = new HttpRequestMessage(HttpMethod.Get, myUrl);
 
@@ -71,11 +71,11 @@ namespace Quavodor.Helpers
             {
                 // Completes once headers arrive, so only the status is read and the body is not
                 // downloaded.
-                resu = await client.SendAsync(httpRequest, HttpCompletionOption.ResponseHeadersRead);
+                response = await client.SendAsync(httpRequest, HttpCompletionOption.ResponseHeadersRead);
             }
-            catch (TaskCanceledException) { resu.StatusCode = HttpStatusCode.RequestTimeout; }
+            catch (TaskCanceledException) { response.StatusCode = HttpStatusCode.RequestTimeout; }
 
-            using (resu) return resu.StatusCode;
+            using (response) return response.StatusCode;
         }
 
 
