@@ -23,12 +23,12 @@ namespace Quavodor.Helpers
                 bool result = false;
                 bool isWlanConnection = connections?.IsWlanConnectionProfile ?? false;
                 bool isWanConnection = connections?.IsWwanConnectionProfile ?? false;
-                bool EthernetCheck = false;
-                bool PingCheck = false;
+                bool renviniaReachable = false;
+                bool googleReachable = false;
 
                 NetworkConnectivityLevel? NetworkConnectivityLevelReading = connections?.GetNetworkConnectivityLevel();
-                EthernetCheck = await UrlReachable("http://renvinia.global/");
-                PingCheck = await UrlReachable("http://www.google.com/");
+                renviniaReachable = await UrlReachable("http://renvinia.global/");
+                googleReachable = await UrlReachable("http://www.google.com/");
 
                 var connectionCost = connections?.GetConnectionCost();
                 bool roaming = false;
@@ -39,7 +39,7 @@ namespace Quavodor.Helpers
 
                 // The first probe alone is enough; the second counts only when the OS reports an
                 // internet connection profile.
-                result = EthernetCheck || (PingCheck && connections != null);
+                result = renviniaReachable || (googleReachable && connections != null);
 
                 return result;
             }
