@@ -20,7 +20,6 @@ namespace Quavodor.Helpers
             {
                 ConnectionProfile connections = NetworkInformation.GetInternetConnectionProfile();
 
-                bool result = false;
                 bool isWlanConnection = connections?.IsWlanConnectionProfile ?? false;
                 bool isWanConnection = connections?.IsWwanConnectionProfile ?? false;
                 bool renviniaReachable = false;
@@ -39,9 +38,7 @@ namespace Quavodor.Helpers
 
                 // The first probe alone is enough; the second counts only when the OS reports an
                 // internet connection profile.
-                result = renviniaReachable || (googleReachable && connections != null);
-
-                return result;
+                return renviniaReachable || (googleReachable && connections != null);
             }
             catch (Exception)
             {
