@@ -135,34 +135,34 @@ namespace Quavodor.Helpers
 
         /// <summary>
         ///     Returns an existing or newly created <see cref="StorageFolder"/> instance
-        ///     of the given <paramref name="FolderHierachy"/>.
+        ///     of the given <paramref name="FolderHierarchy"/>.
         /// </summary>
         /// <param name="Parent">The parent folder.</param>
-        /// <param name="FolderHierachy">The folder hierachy.</param>
+        /// <param name="FolderHierarchy">The folder hierarchy.</param>
         /// <remarks>
         /// <para>
         ///     Either forward slash (/) or backslash (\) can be used to separate the
-        ///     hierachical folder names. Mixing is allowed.
+        ///     hierarchical folder names. Mixing is allowed.
         /// </para>
         /// <para>
         ///     <c>null</c> is returned, when <paramref name="Parent"/> is <c>null</c>, when invalid
-        ///     path characters are used in <paramref name="FolderHierachy"/>, or when the
-        ///     hierachy could not be built.
+        ///     path characters are used in <paramref name="FolderHierarchy"/>, or when the
+        ///     hierarchy could not be built.
         /// </para>
         /// </remarks>
-        public static async Task<StorageFolder> CreateFolderHierachyAsync(this StorageFolder Parent, string FolderHierachy)
+        public static async Task<StorageFolder> CreateFolderHierarchyAsync(this StorageFolder Parent, string FolderHierarchy)
         {
-            // A null FolderHierachy is not guarded and throws when IndexOfAny is called.
-            if (Parent == null || FolderHierachy.IndexOfAny(Path.GetInvalidPathChars()) >= 0)
+            // A null FolderHierarchy is not guarded and throws when IndexOfAny is called.
+            if (Parent == null || FolderHierarchy.IndexOfAny(Path.GetInvalidPathChars()) >= 0)
                 return null;
 
             // Strips the parent's own path text so that a full path under the parent also works.
             // For example, parent "C:\A" and "C:\A\B\C" give "\B\C", whose leading empty segment
             // is then skipped.
             if(Parent.Path.Length>0)
-                FolderHierachy = FolderHierachy.Replace(Parent.Path, "");
+                FolderHierarchy = FolderHierarchy.Replace(Parent.Path, "");
 
-            var ToBeCreated = FolderHierachy.Split(_pDelimiters);
+            var ToBeCreated = FolderHierarchy.Split(_pDelimiters);
             StorageFolder Last = null;
             StorageFolder Child;
             int i;
