@@ -20,15 +20,14 @@ namespace Quavodor.Helpers
             {
                 ConnectionProfile connections = NetworkInformation.GetInternetConnectionProfile();
 
-                bool result = false;
                 bool isWlanConnection = connections?.IsWlanConnectionProfile ?? false;
                 bool isWanConnection = connections?.IsWwanConnectionProfile ?? false;
-                bool EthernetCheck = false;
-                bool PingCheck = false;
+                bool renviniaReachable = false;
+                bool googleReachable = false;
 
                 NetworkConnectivityLevel? NetworkConnectivityLevelReading = connections?.GetNetworkConnectivityLevel();
-                EthernetCheck = await UrlReachable("http://renvinia.global/");
-                PingCheck = await UrlReachable("http://www.google.com/");
+                renviniaReachable = await UrlReachable("http://renvinia.global/");
+                googleReachable = await UrlReachable("http://www.google.com/");
 
                 var connectionCost = connections?.GetConnectionCost();
                 bool roaming = false;
@@ -39,9 +38,7 @@ namespace Quavodor.Helpers
 
                 // The first probe alone is enough; the second counts only when the OS reports an
                 // internet connection profile.
-                result = EthernetCheck || (PingCheck && connections != null);
-
-                return result;
+                return renviniaReachable || (googleReachable && connections != null);
             }
             catch (Exception)
             {
@@ -62,7 +59,7 @@ namespace Quavodor.Helpers
             httpClientHandler.PreAuthenticate = true;
             if (useCredentials)
                 httpClientHandler.Credentials = new NetworkCredential(user, password);
-            var resu = new HttpResponseMessage();
+            var response = new HttpResponseMessage();
             using var client = new HttpClient(httpClientHandler);
             var httpRequest = new HttpRequestMessage(HttpMethod.Get, myUrl);
 
@@ -71,11 +68,11 @@ namespace Quavodor.Helpers
             {
                 // Completes once headers arrive, so only the status is read and the body is not
                 // downloaded.
-                resu = await client.SendAsync(httpRequest, HttpCompletionOption.ResponseHeadersRead);
+                response = await client.SendAsync(httpRequest, HttpCompletionOption.ResponseHeadersRead);
             }
-            catch (TaskCanceledException) { resu.StatusCode = HttpStatusCode.RequestTimeout; }
+            catch (TaskCanceledException) { response.StatusCode = HttpStatusCode.RequestTimeout; }
 
-            using (resu) return resu.StatusCode;
+            using (response) return response.StatusCode;
         }
 
 
