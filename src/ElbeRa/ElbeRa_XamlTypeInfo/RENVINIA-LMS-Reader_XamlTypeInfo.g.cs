@@ -25,7 +25,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_194_NavigationView_CompactModeThresholdWidth(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (double)castInstance.CompactModeThresholdWidth;
+            return castInstance.CompactModeThresholdWidth;
         }
         private void set_194_NavigationView_CompactModeThresholdWidth(object instance, object Value)
         {
@@ -35,7 +35,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_195_NavigationView_ExpandedModeThresholdWidth(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (double)castInstance.ExpandedModeThresholdWidth;
+            return castInstance.ExpandedModeThresholdWidth;
         }
         private void set_195_NavigationView_ExpandedModeThresholdWidth(object instance, object Value)
         {
@@ -45,7 +45,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_196_NavigationView_IsSettingsVisible(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (bool)castInstance.IsSettingsVisible;
+            return castInstance.IsSettingsVisible;
         }
         private void set_196_NavigationView_IsSettingsVisible(object instance, object Value)
         {
@@ -55,7 +55,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_197_NavigationView_IsBackEnabled(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (bool)castInstance.IsBackEnabled;
+            return castInstance.IsBackEnabled;
         }
         private void set_197_NavigationView_IsBackEnabled(object instance, object Value)
         {
@@ -65,7 +65,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_198_NavigationView_IsBackButtonVisible(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible)castInstance.IsBackButtonVisible;
+            return castInstance.IsBackButtonVisible;
         }
         private void set_198_NavigationView_IsBackButtonVisible(object instance, object Value)
         {
@@ -75,17 +75,17 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_199_NavigationView_MenuItems(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::System.Collections.Generic.IList<object>)castInstance.MenuItems;
+            return castInstance.MenuItems;
         }
         private object get_200_NavigationView_FooterMenuItems(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::System.Collections.Generic.IList<object>)castInstance.FooterMenuItems;
+            return castInstance.FooterMenuItems;
         }
         private object get_201_NavigationView_PaneToggleButtonStyle(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Windows.UI.Xaml.Style)castInstance.PaneToggleButtonStyle;
+            return castInstance.PaneToggleButtonStyle;
         }
         private void set_201_NavigationView_PaneToggleButtonStyle(object instance, object Value)
         {
@@ -95,7 +95,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_202_NavigationView_HeaderTemplate(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Windows.UI.Xaml.DataTemplate)castInstance.HeaderTemplate;
+            return castInstance.HeaderTemplate;
         }
         private void set_202_NavigationView_HeaderTemplate(object instance, object Value)
         {
@@ -105,7 +105,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_203_NavigationView_SelectedItem(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (object)castInstance.SelectedItem;
+            return castInstance.SelectedItem;
         }
         private void set_203_NavigationView_SelectedItem(object instance, object Value)
         {
@@ -115,7 +115,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_204_NavigationView_PaneFooter(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Windows.UI.Xaml.UIElement)castInstance.PaneFooter;
+            return castInstance.PaneFooter;
         }
         private void set_204_NavigationView_PaneFooter(object instance, object Value)
         {
@@ -125,7 +125,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_205_NavigationView_OpenPaneLength(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (double)castInstance.OpenPaneLength;
+            return castInstance.OpenPaneLength;
         }
         private void set_205_NavigationView_OpenPaneLength(object instance, object Value)
         {
@@ -135,7 +135,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_206_NavigationView_MenuItemsSource(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (object)castInstance.MenuItemsSource;
+            return castInstance.MenuItemsSource;
         }
         private void set_206_NavigationView_MenuItemsSource(object instance, object Value)
         {
@@ -145,7 +145,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_207_NavigationView_MenuItemContainerStyleSelector(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Windows.UI.Xaml.Controls.StyleSelector)castInstance.MenuItemContainerStyleSelector;
+            return castInstance.MenuItemContainerStyleSelector;
         }
         private void set_207_NavigationView_MenuItemContainerStyleSelector(object instance, object Value)
         {
@@ -155,7 +155,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_208_NavigationView_MenuItemContainerStyle(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Windows.UI.Xaml.Style)castInstance.MenuItemContainerStyle;
+            return castInstance.MenuItemContainerStyle;
         }
         private void set_208_NavigationView_MenuItemContainerStyle(object instance, object Value)
         {
@@ -165,7 +165,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_209_NavigationView_IsTitleBarAutoPaddingEnabled(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (bool)castInstance.IsTitleBarAutoPaddingEnabled;
+            return castInstance.IsTitleBarAutoPaddingEnabled;
         }
         private void set_209_NavigationView_IsTitleBarAutoPaddingEnabled(object instance, object Value)
         {
@@ -175,7 +175,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_210_NavigationView_IsPaneToggleButtonVisible(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (bool)castInstance.IsPaneToggleButtonVisible;
+            return castInstance.IsPaneToggleButtonVisible;
         }
         private void set_210_NavigationView_IsPaneToggleButtonVisible(object instance, object Value)
         {
@@ -185,7 +185,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_211_NavigationView_IsPaneOpen(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (bool)castInstance.IsPaneOpen;
+            return castInstance.IsPaneOpen;
         }
         private void set_211_NavigationView_IsPaneOpen(object instance, object Value)
         {
@@ -195,7 +195,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_212_NavigationView_Header(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (object)castInstance.Header;
+            return castInstance.Header;
         }
         private void set_212_NavigationView_Header(object instance, object Value)
         {
@@ -205,7 +205,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_213_NavigationView_FooterMenuItemsSource(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (object)castInstance.FooterMenuItemsSource;
+            return castInstance.FooterMenuItemsSource;
         }
         private void set_213_NavigationView_FooterMenuItemsSource(object instance, object Value)
         {
@@ -215,7 +215,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_214_NavigationView_MenuItemTemplateSelector(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Windows.UI.Xaml.Controls.DataTemplateSelector)castInstance.MenuItemTemplateSelector;
+            return castInstance.MenuItemTemplateSelector;
         }
         private void set_214_NavigationView_MenuItemTemplateSelector(object instance, object Value)
         {
@@ -225,7 +225,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_215_NavigationView_MenuItemTemplate(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Windows.UI.Xaml.DataTemplate)castInstance.MenuItemTemplate;
+            return castInstance.MenuItemTemplate;
         }
         private void set_215_NavigationView_MenuItemTemplate(object instance, object Value)
         {
@@ -235,7 +235,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_216_NavigationView_CompactPaneLength(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (double)castInstance.CompactPaneLength;
+            return castInstance.CompactPaneLength;
         }
         private void set_216_NavigationView_CompactPaneLength(object instance, object Value)
         {
@@ -245,7 +245,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_217_NavigationView_AutoSuggestBox(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Windows.UI.Xaml.Controls.AutoSuggestBox)castInstance.AutoSuggestBox;
+            return castInstance.AutoSuggestBox;
         }
         private void set_217_NavigationView_AutoSuggestBox(object instance, object Value)
         {
@@ -255,7 +255,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_218_NavigationView_AlwaysShowHeader(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (bool)castInstance.AlwaysShowHeader;
+            return castInstance.AlwaysShowHeader;
         }
         private void set_218_NavigationView_AlwaysShowHeader(object instance, object Value)
         {
@@ -265,17 +265,17 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_219_NavigationView_DisplayMode(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode)castInstance.DisplayMode;
+            return castInstance.DisplayMode;
         }
         private object get_220_NavigationView_SettingsItem(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (object)castInstance.SettingsItem;
+            return castInstance.SettingsItem;
         }
         private object get_221_NavigationView_ShoulderNavigationEnabled(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled)castInstance.ShoulderNavigationEnabled;
+            return castInstance.ShoulderNavigationEnabled;
         }
         private void set_221_NavigationView_ShoulderNavigationEnabled(object instance, object Value)
         {
@@ -285,7 +285,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_222_NavigationView_SelectionFollowsFocus(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus)castInstance.SelectionFollowsFocus;
+            return castInstance.SelectionFollowsFocus;
         }
         private void set_222_NavigationView_SelectionFollowsFocus(object instance, object Value)
         {
@@ -295,7 +295,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_223_NavigationView_PaneTitle(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (string)castInstance.PaneTitle;
+            return castInstance.PaneTitle;
         }
         private void set_223_NavigationView_PaneTitle(object instance, object Value)
         {
@@ -305,7 +305,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_224_NavigationView_PaneHeader(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Windows.UI.Xaml.UIElement)castInstance.PaneHeader;
+            return castInstance.PaneHeader;
         }
         private void set_224_NavigationView_PaneHeader(object instance, object Value)
         {
@@ -315,7 +315,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_225_NavigationView_PaneDisplayMode(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode)castInstance.PaneDisplayMode;
+            return castInstance.PaneDisplayMode;
         }
         private void set_225_NavigationView_PaneDisplayMode(object instance, object Value)
         {
@@ -325,7 +325,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_226_NavigationView_PaneCustomContent(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Windows.UI.Xaml.UIElement)castInstance.PaneCustomContent;
+            return castInstance.PaneCustomContent;
         }
         private void set_226_NavigationView_PaneCustomContent(object instance, object Value)
         {
@@ -335,7 +335,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_227_NavigationView_OverflowLabelMode(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode)castInstance.OverflowLabelMode;
+            return castInstance.OverflowLabelMode;
         }
         private void set_227_NavigationView_OverflowLabelMode(object instance, object Value)
         {
@@ -345,7 +345,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_228_NavigationView_IsPaneVisible(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (bool)castInstance.IsPaneVisible;
+            return castInstance.IsPaneVisible;
         }
         private void set_228_NavigationView_IsPaneVisible(object instance, object Value)
         {
@@ -355,7 +355,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_229_NavigationView_ContentOverlay(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Windows.UI.Xaml.UIElement)castInstance.ContentOverlay;
+            return castInstance.ContentOverlay;
         }
         private void set_229_NavigationView_ContentOverlay(object instance, object Value)
         {
@@ -365,12 +365,12 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_230_NavigationView_TemplateSettings(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationView castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return (global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings)castInstance.TemplateSettings;
+            return castInstance.TemplateSettings;
         }
         private object get_231_NavigationViewItem_Icon(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationViewItem castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance;
-            return (global::Windows.UI.Xaml.Controls.IconElement)castInstance.Icon;
+            return castInstance.Icon;
         }
         private void set_231_NavigationViewItem_Icon(object instance, object Value)
         {
@@ -380,12 +380,12 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_232_NavigationViewItem_CompactPaneLength(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationViewItem castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance;
-            return (double)castInstance.CompactPaneLength;
+            return castInstance.CompactPaneLength;
         }
         private object get_233_NavigationViewItem_SelectsOnInvoked(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationViewItem castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance;
-            return (bool)castInstance.SelectsOnInvoked;
+            return castInstance.SelectsOnInvoked;
         }
         private void set_233_NavigationViewItem_SelectsOnInvoked(object instance, object Value)
         {
@@ -395,7 +395,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_234_NavigationViewItem_MenuItemsSource(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationViewItem castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance;
-            return (object)castInstance.MenuItemsSource;
+            return castInstance.MenuItemsSource;
         }
         private void set_234_NavigationViewItem_MenuItemsSource(object instance, object Value)
         {
@@ -405,7 +405,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_235_NavigationViewItem_IsExpanded(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationViewItem castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance;
-            return (bool)castInstance.IsExpanded;
+            return castInstance.IsExpanded;
         }
         private void set_235_NavigationViewItem_IsExpanded(object instance, object Value)
         {
@@ -415,7 +415,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_236_NavigationViewItem_IsChildSelected(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationViewItem castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance;
-            return (bool)castInstance.IsChildSelected;
+            return castInstance.IsChildSelected;
         }
         private void set_236_NavigationViewItem_IsChildSelected(object instance, object Value)
         {
@@ -425,7 +425,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_237_NavigationViewItem_HasUnrealizedChildren(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationViewItem castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance;
-            return (bool)castInstance.HasUnrealizedChildren;
+            return castInstance.HasUnrealizedChildren;
         }
         private void set_237_NavigationViewItem_HasUnrealizedChildren(object instance, object Value)
         {
@@ -435,12 +435,12 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_238_NavigationViewItem_MenuItems(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationViewItem castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance;
-            return (global::System.Collections.Generic.IList<object>)castInstance.MenuItems;
+            return castInstance.MenuItems;
         }
         private object get_239_NavigationViewItem_InfoBadge(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationViewItem castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance;
-            return (global::Microsoft.UI.Xaml.Controls.InfoBadge)castInstance.InfoBadge;
+            return castInstance.InfoBadge;
         }
         private void set_239_NavigationViewItem_InfoBadge(object instance, object Value)
         {
@@ -450,7 +450,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_240_NavigationViewItemBase_IsSelected(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.NavigationViewItemBase castInstance = (global::Microsoft.UI.Xaml.Controls.NavigationViewItemBase)instance;
-            return (bool)castInstance.IsSelected;
+            return castInstance.IsSelected;
         }
         private void set_240_NavigationViewItemBase_IsSelected(object instance, object Value)
         {
@@ -460,7 +460,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_241_ImageIcon_Source(object instance)
         {
             global::Microsoft.UI.Xaml.Controls.ImageIcon castInstance = (global::Microsoft.UI.Xaml.Controls.ImageIcon)instance;
-            return (global::Windows.UI.Xaml.Media.ImageSource)castInstance.Source;
+            return castInstance.Source;
         }
         private void set_241_ImageIcon_Source(object instance, object Value)
         {
@@ -470,7 +470,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_242_NavFrame_Status(object instance)
         {
             global::ElbeRa.NavFrame castInstance = (global::ElbeRa.NavFrame)instance;
-            return (global::ElbeRa.Classes.Data.RenviniaStatus)castInstance.Status;
+            return castInstance.Status;
         }
         private void set_242_NavFrame_Status(object instance, object Value)
         {
@@ -480,7 +480,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_243_EmptyObjectToObjectConverter_EmptyValue(object instance)
         {
             global::Microsoft.Toolkit.Uwp.UI.Converters.EmptyObjectToObjectConverter castInstance = (global::Microsoft.Toolkit.Uwp.UI.Converters.EmptyObjectToObjectConverter)instance;
-            return (object)castInstance.EmptyValue;
+            return castInstance.EmptyValue;
         }
         private void set_243_EmptyObjectToObjectConverter_EmptyValue(object instance, object Value)
         {
@@ -490,7 +490,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         private object get_244_EmptyObjectToObjectConverter_NotEmptyValue(object instance)
         {
             global::Microsoft.Toolkit.Uwp.UI.Converters.EmptyObjectToObjectConverter castInstance = (global::Microsoft.Toolkit.Uwp.UI.Converters.EmptyObjectToObjectConverter)instance;
-            return (object)castInstance.NotEmptyValue;
+            return castInstance.NotEmptyValue;
         }
         private void set_244_EmptyObjectToObjectConverter_NotEmptyValue(object instance, object Value)
         {
@@ -499,7 +499,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         }
         private object get_245_DesignTime_Text(object instance)
         {
-            return (string)global::UwpDesignTimeData.DesignTime.GetText((global::Windows.UI.Xaml.UIElement)instance);
+            return global::UwpDesignTimeData.DesignTime.GetText((global::Windows.UI.Xaml.UIElement)instance);
         }
         private void set_245_DesignTime_Text(object instance, object value)
         {
@@ -507,7 +507,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         }
         private object get_246_DesignTime_Description(object instance)
         {
-            return (object)global::UwpDesignTimeData.DesignTime.GetDescription((global::Windows.UI.Xaml.UIElement)instance);
+            return global::UwpDesignTimeData.DesignTime.GetDescription((global::Windows.UI.Xaml.UIElement)instance);
         }
         private void set_246_DesignTime_Description(object instance, object value)
         {
@@ -515,7 +515,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         }
         private object get_247_DesignTime_Header(object instance)
         {
-            return (object)global::UwpDesignTimeData.DesignTime.GetHeader((global::Windows.UI.Xaml.UIElement)instance);
+            return global::UwpDesignTimeData.DesignTime.GetHeader((global::Windows.UI.Xaml.UIElement)instance);
         }
         private void set_247_DesignTime_Header(object instance, object value)
         {
@@ -523,7 +523,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         }
         private object get_248_DesignTime_PlaceholderText(object instance)
         {
-            return (string)global::UwpDesignTimeData.DesignTime.GetPlaceholderText((global::Windows.UI.Xaml.UIElement)instance);
+            return global::UwpDesignTimeData.DesignTime.GetPlaceholderText((global::Windows.UI.Xaml.UIElement)instance);
         }
         private void set_248_DesignTime_PlaceholderText(object instance, object value)
         {
@@ -531,7 +531,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         }
         private object get_249_DesignTime_Content(object instance)
         {
-            return (object)global::UwpDesignTimeData.DesignTime.GetContent((global::Windows.UI.Xaml.UIElement)instance);
+            return global::UwpDesignTimeData.DesignTime.GetContent((global::Windows.UI.Xaml.UIElement)instance);
         }
         private void set_249_DesignTime_Content(object instance, object value)
         {
@@ -539,7 +539,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         }
         private object get_250_DesignTime_IsChecked(object instance)
         {
-            return (bool)global::UwpDesignTimeData.DesignTime.GetIsChecked((global::Windows.UI.Xaml.UIElement)instance);
+            return global::UwpDesignTimeData.DesignTime.GetIsChecked((global::Windows.UI.Xaml.UIElement)instance);
         }
         private void set_250_DesignTime_IsChecked(object instance, object value)
         {
@@ -547,7 +547,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         }
         private object get_251_DesignTime_Footer(object instance)
         {
-            return (object)global::UwpDesignTimeData.DesignTime.GetFooter((global::Windows.UI.Xaml.UIElement)instance);
+            return global::UwpDesignTimeData.DesignTime.GetFooter((global::Windows.UI.Xaml.UIElement)instance);
         }
         private void set_251_DesignTime_Footer(object instance, object value)
         {
@@ -555,7 +555,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         }
         private object get_252_DesignTime_Title(object instance)
         {
-            return (object)global::UwpDesignTimeData.DesignTime.GetTitle((global::Windows.UI.Xaml.UIElement)instance);
+            return global::UwpDesignTimeData.DesignTime.GetTitle((global::Windows.UI.Xaml.UIElement)instance);
         }
         private void set_252_DesignTime_Title(object instance, object value)
         {
@@ -563,7 +563,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         }
         private object get_253_DesignTime_PaneFooter(object instance)
         {
-            return (object)global::UwpDesignTimeData.DesignTime.GetPaneFooter((global::Windows.UI.Xaml.UIElement)instance);
+            return global::UwpDesignTimeData.DesignTime.GetPaneFooter((global::Windows.UI.Xaml.UIElement)instance);
         }
         private void set_253_DesignTime_PaneFooter(object instance, object value)
         {
@@ -571,7 +571,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         }
         private object get_254_DesignTime_PaneHeader(object instance)
         {
-            return (object)global::UwpDesignTimeData.DesignTime.GetPaneHeader((global::Windows.UI.Xaml.UIElement)instance);
+            return global::UwpDesignTimeData.DesignTime.GetPaneHeader((global::Windows.UI.Xaml.UIElement)instance);
         }
         private void set_254_DesignTime_PaneHeader(object instance, object value)
         {
@@ -579,7 +579,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         }
         private object get_255_DesignTime_PaneTitle(object instance)
         {
-            return (object)global::UwpDesignTimeData.DesignTime.GetPaneTitle((global::Windows.UI.Xaml.UIElement)instance);
+            return global::UwpDesignTimeData.DesignTime.GetPaneTitle((global::Windows.UI.Xaml.UIElement)instance);
         }
         private void set_255_DesignTime_PaneTitle(object instance, object value)
         {
@@ -587,7 +587,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         }
         private object get_256_DesignTime_Password(object instance)
         {
-            return (string)global::UwpDesignTimeData.DesignTime.GetPassword((global::Windows.UI.Xaml.UIElement)instance);
+            return global::UwpDesignTimeData.DesignTime.GetPassword((global::Windows.UI.Xaml.UIElement)instance);
         }
         private void set_256_DesignTime_Password(object instance, object value)
         {
@@ -595,7 +595,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         }
         private object get_257_DesignTime_PasswordChar(object instance)
         {
-            return (string)global::UwpDesignTimeData.DesignTime.GetPasswordChar((global::Windows.UI.Xaml.UIElement)instance);
+            return global::UwpDesignTimeData.DesignTime.GetPasswordChar((global::Windows.UI.Xaml.UIElement)instance);
         }
         private void set_257_DesignTime_PasswordChar(object instance, object value)
         {
@@ -603,7 +603,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         }
         private object get_258_DesignTime_Value(object instance)
         {
-            return (double)global::UwpDesignTimeData.DesignTime.GetValue((global::Windows.UI.Xaml.UIElement)instance);
+            return global::UwpDesignTimeData.DesignTime.GetValue((global::Windows.UI.Xaml.UIElement)instance);
         }
         private void set_258_DesignTime_Value(object instance, object value)
         {
