@@ -235,7 +235,7 @@ namespace ElbeRa
         
 
 
-        public class MyWebViewExtention
+        public class MyWebViewExtension
         {
             #region Fields
 
@@ -247,7 +247,7 @@ namespace ElbeRa
             /// </summary>
             public static readonly DependencyProperty HtmlSourceProperty =
             DependencyProperty.RegisterAttached(
-                 "HtmlSource", typeof(string), typeof(MyWebViewExtention), new PropertyMetadata(
+                 "HtmlSource", typeof(string), typeof(MyWebViewExtension), new PropertyMetadata(
                       "", OnHtmlSourceChanged));
 
             #endregion
