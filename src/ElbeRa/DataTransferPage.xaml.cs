@@ -54,8 +54,8 @@ namespace ElbeRa
         /// The first password is used to write exported archives and is tried first when
         /// extracting. The second is tried only after the first fails.
         /// </summary>
-        private string pscht = "<zip-password>";
-        private string pscht2 = "<legacy-zip-password>";
+        private string zipPassword = "<zip-password>";
+        private string oldZipPassword = "<legacy-zip-password>";
         private float _singleUnitProgress;
         public float SingleUnitProgress
         {
@@ -531,7 +531,7 @@ namespace ElbeRa
 
                 using (ZipFile zip = ZipFile.Read(localFile.Path))
                 {
-                    zip.Password = pscht;
+                    zip.Password = zipPassword;
 
                     zip.AlternateEncoding = Encoding.UTF8;
                     zip.TempFileFolder = RenviniaElearning.TempFolder.Path;
@@ -561,13 +561,13 @@ namespace ElbeRa
                                 // only after a BadPasswordException. If both fail, the entry is
                                 // skipped and the unit is marked corrupted. The remaining entries
                                 // are still processed, and the whole folder is deleted afterwards.
-                                entry.ExtractWithPassword(tempFolder.Path, ExtractExistingFileAction.OverwriteSilently, pscht);
+                                entry.ExtractWithPassword(tempFolder.Path, ExtractExistingFileAction.OverwriteSilently, zipPassword);
                             }
                             catch (BadPasswordException)
                             {
                                 try
                                 {
-                                    entry.ExtractWithPassword(tempFolder.Path, ExtractExistingFileAction.OverwriteSilently, pscht2);
+                                    entry.ExtractWithPassword(tempFolder.Path, ExtractExistingFileAction.OverwriteSilently, oldZipPassword);
                                 }
                                 catch (BadPasswordException)
                                 {
@@ -783,7 +783,7 @@ namespace ElbeRa
                 using var zip = new ZipFile();
 
                 // change password here if desired
-                zip.Password = pscht;
+                zip.Password = zipPassword;
 
                 zip.SaveProgress += Zip_SaveProgress;
 
