@@ -113,8 +113,8 @@ namespace ElbeRa
                 // set to 100 either way.
                 if (RenviniaElearning.RenviniaStatus.OnlineStatus != OnlineStatus.Offline && !_manifestOk)
                 {
-                    ((UIElement)CourseProgressHolder).Visibility = Visibility.Collapsed;
-                    ((UIElement)RootProgressHolder).Visibility = Visibility.Collapsed;
+                    CourseProgressHolder.Visibility = Visibility.Collapsed;
+                    RootProgressHolder.Visibility = Visibility.Collapsed;
                     // Warnings appear only after the library has been initialized once: a list of two
                     // or fewer courses triggers the warning.
                     if (RenviniaElearning.manifestParser.Courses.Count <= 2 && RenviniaElearning.LibraryInitialized)
@@ -280,8 +280,8 @@ namespace ElbeRa
 
         private async Task SelectCourse(CourseItem preselectedCourse)
         {
-            ((UIElement)RootProgressHolder).Visibility = Visibility.Collapsed;
-            ((UIElement)CourseProgressHolder).Visibility = Visibility.Collapsed;
+            RootProgressHolder.Visibility = Visibility.Collapsed;
+            CourseProgressHolder.Visibility = Visibility.Collapsed;
 
             // The mode is reset here and set again only from the course's Archive flag. This
             // means the combo box visibility in InitCollectionView follows the chosen course.
