@@ -33,7 +33,7 @@ namespace ElbeRa
     public sealed partial class NavFrame : Page
     {
 
-        private bool StatusChangeAlreadyRuning = false;
+        private bool StatusChangeAlreadyRunning = false;
         private Grid content;
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -407,11 +407,11 @@ namespace ElbeRa
         /// </summary>
         private async void RenviniaStatus_StatusChanged(object sender, EventArgs e, OnlineStatus status)
         {
-            if(StatusChangeAlreadyRuning)
+            if(StatusChangeAlreadyRunning)
             {
                 return;
             }
-            StatusChangeAlreadyRuning = true;
+            StatusChangeAlreadyRunning = true;
             // The same RenviniaStatus instance is usually assigned again, and the setter then
             // raises no PropertyChanged.
             Status = RenviniaElearning.RenviniaStatus;
@@ -426,14 +426,14 @@ namespace ElbeRa
             {
                 // The guard is released before the logout is dispatched, so a status change raised
                 // during logout is handled rather than dropped.
-                StatusChangeAlreadyRuning = false;
+                StatusChangeAlreadyRunning = false;
                 Analytics.TrackEvent($"Switched to EmergencyMode");
                 // wait till logout and redirect to mainPage has finished
                 await Dispatcher.RunAsync(CoreDispatcherPriority.Low, () => Logout());
                 
             }
             await Dispatcher.RunAsync(CoreDispatcherPriority.Low, () => SetNavView());
-            StatusChangeAlreadyRuning = false;
+            StatusChangeAlreadyRunning = false;
         }
 
          private async void LogoutClicked()
