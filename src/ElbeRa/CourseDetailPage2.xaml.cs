@@ -301,24 +301,24 @@ namespace ElbeRa
                 try
                 {
                     var assetFolder = await currentCourseFolder.GetFolderAsync(subFolder);
-                    var file2 = await TryGetFileFromFolder(assetFolder, fileName);
-                    if (file2 != null)
-                        return file2;
+                    var file = await TryGetFileFromFolder(assetFolder, fileName);
+                    if (file != null)
+                        return file;
                     // Try replacing underscores with '+'
                     if (fileName.Contains("_"))
                     {
                         var fallbackName = fileName.Replace("_", "+");
-                        file2 = await TryGetFileFromFolder(assetFolder, fallbackName);
-                        if (file2 != null)
-                            return file2;
+                        file = await TryGetFileFromFolder(assetFolder, fallbackName);
+                        if (file != null)
+                            return file;
                     }
                     // Try replacing '+' with underscores
                     if (fileName.Contains("+"))
                     {
                         var fallbackName = fileName.Replace("+", "_");
-                        file2 = await TryGetFileFromFolder(assetFolder, fallbackName);
-                        if (file2 != null)
-                            return file2;
+                        file = await TryGetFileFromFolder(assetFolder, fallbackName);
+                        if (file != null)
+                            return file;
                     }
                 }
                 catch (FileNotFoundException)
@@ -347,9 +347,9 @@ namespace ElbeRa
         {
             try
             {
-                StorageFolder mi = await RenviniaElearning.InstallationFolder.GetFolderAsync("Assets");
-                StorageFile katexJs = await mi.GetFileAsync("invokeNotification_chromium.js");
-                var script = await FileIO.ReadTextAsync(katexJs);
+                StorageFolder assetsFolder = await RenviniaElearning.InstallationFolder.GetFolderAsync("Assets");
+                StorageFile scriptFile = await assetsFolder.GetFileAsync("invokeNotification_chromium.js");
+                var script = await FileIO.ReadTextAsync(scriptFile);
                 await CourseWebview2.ExecuteScriptAsync(script);
             }
             catch (Exception)
