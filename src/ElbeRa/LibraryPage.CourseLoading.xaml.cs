@@ -120,7 +120,7 @@ namespace ElbeRa {
 
     private async void DeleteDownload(object sender, RoutedEventArgs e) {
       var button = sender as Button;
-      var i = (WeekItem)(button.DataContext);
+      var week = (WeekItem)button.DataContext;
 
       var item = sender as DependencyObject;
       // The button must sit inside a GridViewItem, since the loop only ends when it reaches one.
@@ -128,10 +128,10 @@ namespace ElbeRa {
         item = VisualTreeHelper.GetParent(item);
       }
 
-      await RenviniaElearning.LibraryManager.DeleteWeek(i, (GridViewItem)item);
+      await RenviniaElearning.LibraryManager.DeleteWeek(week, (GridViewItem)item);
       // A cancelled confirmation leaves the unit downloaded.
-      if (!i.Downloaded) {
-        i.Deleted();
+      if (!week.Downloaded) {
+        week.Deleted();
       }
 
       Bindings.Update();
