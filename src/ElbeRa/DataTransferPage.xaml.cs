@@ -1151,9 +1151,9 @@ namespace ElbeRa
             Button b = (Button)sender;
 
             var tag = b.Tag as string;
-            var wasExpanded = tag == "unselected";
+            var wasUnselected = tag == "unselected";
 
-            var pathId = wasExpanded
+            var pathId = wasUnselected
                 ? Application.Current.Resources["CheckboxDeSelectedIcon"].ToString()
                 : Application.Current.Resources["CheckboxSelectedIcon"].ToString();
 
@@ -1166,7 +1166,7 @@ namespace ElbeRa
 
             b.Content = path;
 
-            b.Tag = wasExpanded ? "selected" : "unselected";
+            b.Tag = wasUnselected ? "selected" : "unselected";
 
             var group = (DataTransferViewModel.GroupInfosList)((FrameworkElement)sender).DataContext;
             foreach (WeekItem item in group)
