@@ -29,7 +29,7 @@ namespace ElbeRa
     public sealed partial class ItineraryPage : Page
     {
         ElbeRa.Classes.Library.LibraryManager libraryManager = new ElbeRa.Classes.Library.LibraryManager();
-        string intineraryUri = "";
+        string itineraryUri = "";
 
         public NavigationHelper NavigationHelper { get; }
 
@@ -103,8 +103,8 @@ namespace ElbeRa
                     // The concentration comes from the first week's course and falls back to an
                     // empty value when the course is not found.
                     var courseName = Database.GetCourseItemById(RenviniaElearning.manifestParser.Weeks?[0]?.ParentCourseId)?.Concentration ?? "";
-                    intineraryUri = "https://courses.example/app-embed/index.html?access-token=" + RenviniaElearning.AccessToken + "&refresh-token=" + RenviniaElearning.RefreshToken + "&concentration-code=" + courseName + "&browseragent=edge";
-                    EmbeddedItinerary.Source = new Uri(intineraryUri);
+                    itineraryUri = "https://courses.example/app-embed/index.html?access-token=" + RenviniaElearning.AccessToken + "&refresh-token=" + RenviniaElearning.RefreshToken + "&concentration-code=" + courseName + "&browseragent=edge";
+                    EmbeddedItinerary.Source = new Uri(itineraryUri);
 
                     await AnimationBuilder.Create()
                         .Opacity(to: 1, from: 0, delay: TimeSpan.FromSeconds(1), duration: TimeSpan.FromSeconds(0.5), easingType: EasingType.Quadratic, easingMode: EasingMode.EaseOut)
@@ -157,9 +157,9 @@ namespace ElbeRa
         }
         private bool IsItineraryHost(Uri uri)
         {
-            // Only https URIs whose host matches the current intineraryUri count. Returns false
-            // for a null uri or when intineraryUri is not an absolute URI.
-            if (uri == null || !Uri.TryCreate(intineraryUri, UriKind.Absolute, out Uri itineraryBase))
+            // Only https URIs whose host matches the current itineraryUri count. Returns false
+            // for a null uri or when itineraryUri is not an absolute URI.
+            if (uri == null || !Uri.TryCreate(itineraryUri, UriKind.Absolute, out Uri itineraryBase))
                 return false;
 
             return uri.Scheme == Uri.UriSchemeHttps
@@ -202,8 +202,8 @@ namespace ElbeRa
             WebProgressHolder.Visibility = Visibility.Visible;
 
             var courseName = Database.GetCourseItemById(item.ParentCourseId)?.Concentration ?? "";
-            intineraryUri = "https://courses.example/app-embed/index.html?access-token=" + RenviniaElearning.AccessToken + "&refresh-token=" + RenviniaElearning.RefreshToken + "&concentration-code=" + courseName + "&browseragent=edge";
-            EmbeddedItinerary.Source = new Uri(intineraryUri);
+            itineraryUri = "https://courses.example/app-embed/index.html?access-token=" + RenviniaElearning.AccessToken + "&refresh-token=" + RenviniaElearning.RefreshToken + "&concentration-code=" + courseName + "&browseragent=edge";
+            EmbeddedItinerary.Source = new Uri(itineraryUri);
 
             // Setting Source returns before the navigation finishes, so the completion handler
             // runs after this flag is true.
