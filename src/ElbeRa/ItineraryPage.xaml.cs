@@ -137,8 +137,8 @@ namespace ElbeRa
             {
                 // The link is split at its first "?", which the discussion query follows. The
                 // original navigation is cancelled and the rewritten link loaded instead.
-                string[] arr1 = args.Uri.AbsoluteUri.Split('?', 2);
-                newUrl = arr1[0] + "?" + arr1[1] + "&access-token=" + RenviniaElearning.AccessToken + "&refresh-token=" + RenviniaElearning.RefreshToken + "&browseragent=edge";
+                string[] urlParts = args.Uri.AbsoluteUri.Split('?', 2);
+                newUrl = urlParts[0] + "?" + urlParts[1] + "&access-token=" + RenviniaElearning.AccessToken + "&refresh-token=" + RenviniaElearning.RefreshToken + "&browseragent=edge";
                 rewrittenDiscussionUrl = true;
                 args.Cancel = true;
                 EmbeddedItinerary.Source = new Uri(newUrl);
