@@ -329,9 +329,9 @@ namespace ElbeRa
                 currentUnitTitle = student.CurrentUnit?.Title;
             }
             string subject = BuildSubject(currentUnitTitle);
-            List<string> receipients = new List<string>();
-            receipients.Add(student_id);
-            ComposeMail(receipients, subject);
+            List<string> recipients = new List<string>();
+            recipients.Add(student_id);
+            ComposeMail(recipients, subject);
         }
 
         private void BtnContactFacilitatorClick(object sender, RoutedEventArgs e)
@@ -366,29 +366,29 @@ namespace ElbeRa
             return "";
         }
 
-        private async void ComposeMail(List<string> receipients, string subject)
+        private async void ComposeMail(List<string> recipients, string subject)
         {
             // Requires at least one recipient. The first goes in To and the rest in cc, each
             // followed by ';'. For example, a, b, c gives "mailto:a?cc=b;c;&subject= ...".
-            string recepientParam = "mailto:" + receipients[0];
-            if (receipients.Count > 1)
+            string recipientParam = "mailto:" + recipients[0];
+            if (recipients.Count > 1)
             {
-                recepientParam += "?cc=";
-                for (int i = 1; i < receipients.Count; i++)
+                recipientParam += "?cc=";
+                for (int i = 1; i < recipients.Count; i++)
                 {
-                    string recepient = receipients[i];
-                    recepientParam += recepient + ";";
+                    string recipient = recipients[i];
+                    recipientParam += recipient + ";";
                 }   
             }
 
             // The subject starts with '&' when a cc query already exists, otherwise with '?'.
-            string subjectParam = receipients.Count > 1 ? "&subject= " + subject : "?subject= " + subject;
+            string subjectParam = recipients.Count > 1 ? "&subject= " + subject : "?subject= " + subject;
 
 
             // Create URI
             try
             {
-                await Launcher.LaunchUriAsync(new Uri(recepientParam + subjectParam));
+                await Launcher.LaunchUriAsync(new Uri(recipientParam + subjectParam));
             }
             catch (ArgumentException)
             {
