@@ -494,14 +494,14 @@ namespace ElbeRa
             int noOfunits = ImportUnitsList.SelectedItems.Count;
             InitProgress(noOfunits);
 
-            bool errorWwhileExtracting = false;
+            bool errorWhileExtracting = false;
             var courses = RenviniaElearning.manifestParser.ParseAllCoursesFromManifest(Vm.json);
             foreach (WeekItem unit in ImportUnitsList.SelectedItems)
             {
                 courses.TryGetValue(unit.ParentCourseId, out CourseItem course);
                 if (course == null)
                 {
-                    errorWwhileExtracting = true;
+                    errorWhileExtracting = true;
                     continue;
                 }
 
@@ -513,7 +513,7 @@ namespace ElbeRa
                 }
                 catch (FileNotFoundException)
                 {
-                    errorWwhileExtracting = true;
+                    errorWhileExtracting = true;
                     continue;
                 }
 
@@ -645,7 +645,7 @@ namespace ElbeRa
 
                     await tempFolder.DeleteAsync(StorageDeleteOption.PermanentDelete);
 
-                    errorWwhileExtracting = true;
+                    errorWhileExtracting = true;
                     continue;
                 }
 
@@ -684,7 +684,7 @@ namespace ElbeRa
 
             ImportUnitsList.DeselectAll();
 
-            if (!errorWwhileExtracting)
+            if (!errorWhileExtracting)
             {
                 DialogBuilder.SingleOkButtonDialog(
                         RenviniaElearning.loader.GetString("dataTranferPageImportSuccessMsg"), "");
