@@ -44,8 +44,8 @@ namespace ElbeRa
         private readonly List<string> allowedFiles = new List<string> { ".pdf", ".doc", ".docx", ".xls", ".xlsx" };
         private string folderPath = "";
 
-        private const bool userSfViewer = false;
-        private bool userInternalViewer = true;
+        private const bool useSfViewer = false;
+        private bool useInternalViewer = true;
         private CourseType mCourseType;
 
         public NavigationHelper NavigationHelper { get; }
@@ -574,7 +574,7 @@ namespace ElbeRa
 
                             if (file != null)
                             {
-                                if (userInternalViewer && System.IO.Path.GetExtension(file.Path) == ".pdf")
+                                if (useInternalViewer && System.IO.Path.GetExtension(file.Path) == ".pdf")
                                 {
                                     setupInternalPdfViewer(file, file.Path);
                                 }

@@ -31,7 +31,7 @@ namespace ElbeRa
         private StorageFolder currentCourseFolder;
         private StorageFile htmlFile;
         private readonly List<string> allowedFiles = new List<string>() { ".pdf", ".doc", ".docx", ".xls", ".xlsx" };
-        bool userInternalViewer = true;
+        bool useInternalViewer = true;
         CourseType mCourseType;
 
         public NavigationHelper NavigationHelper { get; }
@@ -240,7 +240,7 @@ namespace ElbeRa
                     {
                         try
                         {
-                            if (userInternalViewer == false || Path.GetExtension(file.Path) != ".pdf")
+                            if (useInternalViewer == false || Path.GetExtension(file.Path) != ".pdf")
                             {
                                 await Launcher.LaunchFileAsync(file);
                             }
