@@ -104,12 +104,12 @@ namespace ElbeRa
         /// </summary>
         public static Type GetTypeByString(string type, Assembly lookIn)
         {
-            var typeList1 = lookIn.DefinedTypes
+            var pageTypes = lookIn.DefinedTypes
                 .Where(t => t.Name == type && t.IsSubclassOf(typeof(Page)))
                 .Select(x => x).ToList();
-            if (!typeList1.Any()) return null;
-            if (typeList1.Count() > 1) return null;
-            return typeList1.First()?.AsType();
+            if (!pageTypes.Any()) return null;
+            if (pageTypes.Count() > 1) return null;
+            return pageTypes.First()?.AsType();
         }
 
         private async void NavView_ItemInvoked(muxc.NavigationView sender, muxc.NavigationViewItemInvokedEventArgs args)
