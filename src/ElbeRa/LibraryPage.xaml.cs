@@ -500,20 +500,16 @@ namespace ElbeRa
                     // Show ArchivedCourses
                     this.btnArchived.IsEnabled = true;
                     this.btnCourses.IsEnabled = false;
-                    Windows.UI.Xaml.Visibility visArch = Windows.UI.Xaml.Visibility.Visible;
-                    this.btnArchived.Visibility = visArch;
-                    Windows.UI.Xaml.Visibility visCurrentCourses = Windows.UI.Xaml.Visibility.Collapsed;
-                    this.btnCourses.Visibility = visCurrentCourses;
+                    this.btnArchived.Visibility = Windows.UI.Xaml.Visibility.Visible;
+                    this.btnCourses.Visibility = Windows.UI.Xaml.Visibility.Collapsed;
                     this.archiveSwitcherPanel.Visibility = Visibility.Visible;
                 }
                 else
                 {
                     this.btnArchived.IsEnabled = false;
                     this.btnCourses.IsEnabled = false;
-                    Windows.UI.Xaml.Visibility visArch = Windows.UI.Xaml.Visibility.Collapsed;
-                    this.btnArchived.Visibility = visArch;
-                    Windows.UI.Xaml.Visibility visCurrentCourses = Windows.UI.Xaml.Visibility.Collapsed;
-                    this.btnCourses.Visibility = visCurrentCourses;
+                    this.btnArchived.Visibility = Windows.UI.Xaml.Visibility.Collapsed;
+                    this.btnCourses.Visibility = Windows.UI.Xaml.Visibility.Collapsed;
                     this.archiveSwitcherPanel.Visibility = Visibility.Collapsed;
                 }
             }
