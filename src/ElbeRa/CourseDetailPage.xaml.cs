@@ -44,8 +44,8 @@ namespace ElbeRa
         private readonly List<string> allowedFiles = new List<string> { ".pdf", ".doc", ".docx", ".xls", ".xlsx" };
         private string folderPath = "";
 
-        private const bool userSfViewer = false;
-        private bool userInternalViewer = true;
+        private const bool useSfViewer = false;
+        private bool useInternalViewer = true;
         private CourseType mCourseType;
 
         public NavigationHelper NavigationHelper { get; }
@@ -235,7 +235,7 @@ namespace ElbeRa
         
 
 
-        public class MyWebViewExtention
+        public class MyWebViewExtension
         {
             #region Fields
 
@@ -247,7 +247,7 @@ namespace ElbeRa
             /// </summary>
             public static readonly DependencyProperty HtmlSourceProperty =
             DependencyProperty.RegisterAttached(
-                 "HtmlSource", typeof(string), typeof(MyWebViewExtention), new PropertyMetadata(
+                 "HtmlSource", typeof(string), typeof(MyWebViewExtension), new PropertyMetadata(
                       "", OnHtmlSourceChanged));
 
             #endregion
@@ -574,7 +574,7 @@ namespace ElbeRa
 
                             if (file != null)
                             {
-                                if (userInternalViewer && System.IO.Path.GetExtension(file.Path) == ".pdf")
+                                if (useInternalViewer && System.IO.Path.GetExtension(file.Path) == ".pdf")
                                 {
                                     setupInternalPdfViewer(file, file.Path);
                                 }

@@ -54,8 +54,8 @@ namespace ElbeRa
         /// The first password is used to write exported archives and is tried first when
         /// extracting. The second is tried only after the first fails.
         /// </summary>
-        private string pscht = "<zip-password>";
-        private string pscht2 = "<legacy-zip-password>";
+        private string zipPassword = "<zip-password>";
+        private string oldZipPassword = "<legacy-zip-password>";
         private float _singleUnitProgress;
         public float SingleUnitProgress
         {
@@ -494,14 +494,14 @@ namespace ElbeRa
             int noOfunits = ImportUnitsList.SelectedItems.Count;
             InitProgress(noOfunits);
 
-            bool errorWwhileExtracting = false;
+            bool errorWhileExtracting = false;
             var courses = RenviniaElearning.manifestParser.ParseAllCoursesFromManifest(Vm.json);
             foreach (WeekItem unit in ImportUnitsList.SelectedItems)
             {
                 courses.TryGetValue(unit.ParentCourseId, out CourseItem course);
                 if (course == null)
                 {
-                    errorWwhileExtracting = true;
+                    errorWhileExtracting = true;
                     continue;
                 }
 
@@ -513,7 +513,7 @@ namespace ElbeRa
                 }
                 catch (FileNotFoundException)
                 {
-                    errorWwhileExtracting = true;
+                    errorWhileExtracting = true;
                     continue;
                 }
 
@@ -531,7 +531,7 @@ namespace ElbeRa
 
                 using (ZipFile zip = ZipFile.Read(localFile.Path))
                 {
-                    zip.Password = pscht;
+                    zip.Password = zipPassword;
 
                     zip.AlternateEncoding = Encoding.UTF8;
                     zip.TempFileFolder = RenviniaElearning.TempFolder.Path;
@@ -561,13 +561,13 @@ namespace ElbeRa
                                 // only after a BadPasswordException. If both fail, the entry is
                                 // skipped and the unit is marked corrupted. The remaining entries
                                 // are still processed, and the whole folder is deleted afterwards.
-                                entry.ExtractWithPassword(tempFolder.Path, ExtractExistingFileAction.OverwriteSilently, pscht);
+                                entry.ExtractWithPassword(tempFolder.Path, ExtractExistingFileAction.OverwriteSilently, zipPassword);
                             }
                             catch (BadPasswordException)
                             {
                                 try
                                 {
-                                    entry.ExtractWithPassword(tempFolder.Path, ExtractExistingFileAction.OverwriteSilently, pscht2);
+                                    entry.ExtractWithPassword(tempFolder.Path, ExtractExistingFileAction.OverwriteSilently, oldZipPassword);
                                 }
                                 catch (BadPasswordException)
                                 {
@@ -645,7 +645,7 @@ namespace ElbeRa
 
                     await tempFolder.DeleteAsync(StorageDeleteOption.PermanentDelete);
 
-                    errorWwhileExtracting = true;
+                    errorWhileExtracting = true;
                     continue;
                 }
 
@@ -684,7 +684,7 @@ namespace ElbeRa
 
             ImportUnitsList.DeselectAll();
 
-            if (!errorWwhileExtracting)
+            if (!errorWhileExtracting)
             {
                 DialogBuilder.SingleOkButtonDialog(
                         RenviniaElearning.loader.GetString("dataTranferPageImportSuccessMsg"), "");
@@ -783,7 +783,7 @@ namespace ElbeRa
                 using var zip = new ZipFile();
 
                 // change password here if desired
-                zip.Password = pscht;
+                zip.Password = zipPassword;
 
                 zip.SaveProgress += Zip_SaveProgress;
 
@@ -1151,9 +1151,9 @@ namespace ElbeRa
             Button b = (Button)sender;
 
             var tag = b.Tag as string;
-            var wasExpanded = tag == "unselected";
+            var wasUnselected = tag == "unselected";
 
-            var pathId = wasExpanded
+            var pathId = wasUnselected
                 ? Application.Current.Resources["CheckboxDeSelectedIcon"].ToString()
                 : Application.Current.Resources["CheckboxSelectedIcon"].ToString();
 
@@ -1166,7 +1166,7 @@ namespace ElbeRa
 
             b.Content = path;
 
-            b.Tag = wasExpanded ? "selected" : "unselected";
+            b.Tag = wasUnselected ? "selected" : "unselected";
 
             var group = (DataTransferViewModel.GroupInfosList)((FrameworkElement)sender).DataContext;
             foreach (WeekItem item in group)

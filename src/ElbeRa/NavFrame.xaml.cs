@@ -33,7 +33,7 @@ namespace ElbeRa
     public sealed partial class NavFrame : Page
     {
 
-        private bool StatusChangeAlreadyRuning = false;
+        private bool StatusChangeAlreadyRunning = false;
         private Grid content;
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -104,12 +104,12 @@ namespace ElbeRa
         /// </summary>
         public static Type GetTypeByString(string type, Assembly lookIn)
         {
-            var typeList1 = lookIn.DefinedTypes
+            var pageTypes = lookIn.DefinedTypes
                 .Where(t => t.Name == type && t.IsSubclassOf(typeof(Page)))
                 .Select(x => x).ToList();
-            if (!typeList1.Any()) return null;
-            if (typeList1.Count() > 1) return null;
-            return typeList1.First()?.AsType();
+            if (!pageTypes.Any()) return null;
+            if (pageTypes.Count() > 1) return null;
+            return pageTypes.First()?.AsType();
         }
 
         private async void NavView_ItemInvoked(muxc.NavigationView sender, muxc.NavigationViewItemInvokedEventArgs args)
@@ -407,11 +407,11 @@ namespace ElbeRa
         /// </summary>
         private async void RenviniaStatus_StatusChanged(object sender, EventArgs e, OnlineStatus status)
         {
-            if(StatusChangeAlreadyRuning)
+            if(StatusChangeAlreadyRunning)
             {
                 return;
             }
-            StatusChangeAlreadyRuning = true;
+            StatusChangeAlreadyRunning = true;
             // The same RenviniaStatus instance is usually assigned again, and the setter then
             // raises no PropertyChanged.
             Status = RenviniaElearning.RenviniaStatus;
@@ -426,14 +426,14 @@ namespace ElbeRa
             {
                 // The guard is released before the logout is dispatched, so a status change raised
                 // during logout is handled rather than dropped.
-                StatusChangeAlreadyRuning = false;
+                StatusChangeAlreadyRunning = false;
                 Analytics.TrackEvent($"Switched to EmergencyMode");
                 // wait till logout and redirect to mainPage has finished
                 await Dispatcher.RunAsync(CoreDispatcherPriority.Low, () => Logout());
                 
             }
             await Dispatcher.RunAsync(CoreDispatcherPriority.Low, () => SetNavView());
-            StatusChangeAlreadyRuning = false;
+            StatusChangeAlreadyRunning = false;
         }
 
          private async void LogoutClicked()
