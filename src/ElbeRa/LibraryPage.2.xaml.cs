@@ -375,7 +375,7 @@ namespace ElbeRa
             var item = (WeekItem)button?.DataContext;
             // Cancels the running download through its token source, then updates the unit's
             // state. A null item skips both calls.
-            item?.WeekDownloadManger.Cts.Cancel();
+            item?.WeekDownloadManager.Cts.Cancel();
 
             item?.DownloadCanceled();
         }

@@ -77,7 +77,7 @@ namespace ElbeRa.Classes.DataModel
         [JsonIgnore]
         public GridViewItem gvi { get; set; }
         [JsonIgnore]
-        public DownloadManager WeekDownloadManger { get; set; }
+        public DownloadManager WeekDownloadManager { get; set; }
         [JsonIgnore]
         public CourseDataOperations WeekCourseDataOperations { get; set; }
         /// <summary>
@@ -298,20 +298,20 @@ namespace ElbeRa.Classes.DataModel
             // construction. NewDownloadProgress therefore runs on the context that called
             // StartDownload.
             var progressIndicator = new Progress<DownloadOperation>(NewDownloadProgress);
-            WeekDownloadManger = new DownloadManager();
+            WeekDownloadManager = new DownloadManager();
             // Handlers are attached before GetWeek is awaited, so an event raised during the await
             // is not missed.
-            WeekDownloadManger.Completed += new DownloadManager.CompletedEventHandler(WeekDownloadManger_Completed);
-            WeekDownloadManger.Failed += new DownloadManager.FailedEventHandler(WeekDownloadMangerOnFailed);
+            WeekDownloadManager.Completed += new DownloadManager.CompletedEventHandler(WeekDownloadManager_Completed);
+            WeekDownloadManager.Failed += new DownloadManager.FailedEventHandler(WeekDownloadManagerOnFailed);
 
             try
             {
-                var (isSuccess, file) = await WeekDownloadManger.GetWeek(CurrentFile, progressIndicator, useLocalNetwork);
-                // Unzipping is started from WeekDownloadManger_Completed. A false result only
+                var (isSuccess, file) = await WeekDownloadManager.GetWeek(CurrentFile, progressIndicator, useLocalNetwork);
+                // Unzipping is started from WeekDownloadManager_Completed. A false result only
                 // cancels the token and returns the tile to its default layout.
                 if (!isSuccess)
                 {
-                    WeekDownloadManger.Cts.Cancel();
+                    WeekDownloadManager.Cts.Cancel();
                     DownloadCanceled();
                 }
             }
@@ -321,14 +321,14 @@ namespace ElbeRa.Classes.DataModel
             }
             catch (Exception)
             {
-                WeekDownloadMangerOnFailed(this, EventArgs.Empty);
+                WeekDownloadManagerOnFailed(this, EventArgs.Empty);
             }
         }
         /// <summary>
         /// Same reset as DownloadCanceled, except it also hides downloadProgressInfo and shows a
         /// localized error dialog.
         /// </summary>
-        private void WeekDownloadMangerOnFailed(object sender, EventArgs e)
+        private void WeekDownloadManagerOnFailed(object sender, EventArgs e)
         {
             FindNameInSubtree<StackPanel>(gvi, "PanelDefault").Visibility = Visibility.Visible;
             FindNameInSubtree<StackPanel>(gvi, "PanelDownloading").Visibility = Visibility.Collapsed;
@@ -349,15 +349,15 @@ namespace ElbeRa.Classes.DataModel
         }
 
         /// <summary>
-        /// Requires StartDownload to have run first. Before that WeekDownloadManger is null.
+        /// Requires StartDownload to have run first. Before that WeekDownloadManager is null.
         /// </summary>
         public void DownloadPause()
         {
-            WeekDownloadManger.PauseAll_Click();
+            WeekDownloadManager.PauseAll_Click();
         }
         public void DownloadResume()
         {
-            WeekDownloadManger.ResumeAll_Click();
+            WeekDownloadManager.ResumeAll_Click();
         }
 
         public void DownloadCanceled()
@@ -380,7 +380,7 @@ namespace ElbeRa.Classes.DataModel
         /// <summary>
         /// Switches the tile to the unzipping layout, then unzips the downloaded file.
         /// </summary>
-        private void WeekDownloadManger_Completed(object sender, EventArgs e, StorageFile file)
+        private void WeekDownloadManager_Completed(object sender, EventArgs e, StorageFile file)
         {
 
             FindNameInSubtree<StackPanel>(gvi, "PanelDefault").Visibility = Visibility.Collapsed;
