@@ -135,7 +135,7 @@ namespace ElbeRa.Classes.Data
         /// Returns null on any failure, and also when the source is empty, since no target is then
         /// created.
         /// </summary>
-        public async Task<StorageFile> WriteToDecrpytedFile(StorageFile file, StorageFolder targetFolder, string newFileName)
+        public async Task<StorageFile> WriteToDecryptedFile(StorageFile file, StorageFolder targetFolder, string newFileName)
         {
             StorageFile TargetFile = null;
 
@@ -164,7 +164,7 @@ namespace ElbeRa.Classes.Data
         /// targetFolder under newFileName. Returns null on any failure, and also when the source
         /// is empty, since no target is then created.
         /// </summary>
-        public async Task<StorageFile> WriteToEncrpytedFile(StorageFile file, StorageFolder targetFolder, string newFileName)
+        public async Task<StorageFile> WriteToEncryptedFile(StorageFile file, StorageFolder targetFolder, string newFileName)
         {
             StorageFile TargetFile = null;
 
