@@ -31,7 +31,7 @@ namespace ElbeRa.Classes.DataModel
         public string LastLogin { get; set; }
         public string TotalPoints { get; set; }
         public string Email { get; set; }
-        public StudenCurrentUnit CurrentUnit { get; set; }
+        public StudentCurrentUnit CurrentUnit { get; set; }
         public List<StudentUnitItem> Units { get; set; }
         public bool HasUnits { get; set; }
         public List<string> FacilitatorEmails { get; set; }
@@ -40,7 +40,7 @@ namespace ElbeRa.Classes.DataModel
     /// <summary>
     /// The unit a student is on now, with dates in invariant-culture form.
     /// </summary>
-    public class StudenCurrentUnit
+    public class StudentCurrentUnit
     {
         public string Title { get; set; }
         public string StartDate { get; set; }
