@@ -187,7 +187,7 @@ namespace ElbeRa.Classes.Data
                     // Receive the request in json and convert it into JSON format
                     string responseMessageString = await responseMessage.Content.ReadAsStringAsync();
 
-                    List<TicketResponseModel> jll = null;
+                    List<TicketResponseModel> openTickets = null;
                     try
                         {
                         // Deserialize the JSON response
@@ -195,7 +195,7 @@ namespace ElbeRa.Classes.Data
                         // The list is created only after the body parses as an array; a body that
                         // is not an array leaves it null, so nothing is persisted and null is
                         // returned.
-                        jll = new List<TicketResponseModel>();
+                        openTickets = new List<TicketResponseModel>();
                         foreach (var el in ja)
                             {
                             var trm = JsonConvert.DeserializeObject<TicketResponseModel>(el.ToString());
@@ -205,7 +205,7 @@ namespace ElbeRa.Classes.Data
                                 // passed on below, so a stored copy can be dropped once the
                                 // helpdesk reports it closed.
                                 if (trm.GetTicketStatus().Item1 != TicketResponseModel.TicketStatus.CLOSED) // only open tickets are returned
-                                    jll.Add(trm);
+                                    openTickets.Add(trm);
 
                                 // Update the database ticket regardless of status
                                 try { UpdateDatabaseTicket(trm?.id, trm); }
@@ -222,11 +222,11 @@ namespace ElbeRa.Classes.Data
                     // Keeps only fetched tickets whose id matches no stored ticket; when the
                     // stored list is null every fetched ticket counts as new. Example: fetched ids
                     // 7, 8, 9 and stored ids 8 give 7 and 9 to persist.
-                    List<TicketResponseModel> jll2 = existingTickets != null ? jll?.Where(t => existingTickets.All(t2 => t2.id != t.id)).ToList() : jll; // Filter, retrieving NOT EXISTING list from current API snapshot
+                    List<TicketResponseModel> newTickets = existingTickets != null ? openTickets?.Where(t => existingTickets.All(t2 => t2.id != t.id)).ToList() : openTickets; // Filter, retrieving NOT EXISTING list from current API snapshot
 
-                    if (jll2 != null)
+                    if (newTickets != null)
                         {
-                        foreach (var el in jll2)
+                        foreach (var el in newTickets)
                             {
                             // New tickets from the server carry no local owner, so the current
                             // user's email and id are attached before saving.
@@ -239,7 +239,7 @@ namespace ElbeRa.Classes.Data
 
                     // Returns the open tickets, including those already stored, not only the newly
                     // persisted ones.
-                    return jll;
+                    return openTickets;
                     }
                 }
             catch (Exception) // e.g. no internet
