@@ -936,7 +936,7 @@ namespace ElbeRa.Classes.Data
 
         public WeekItem? GetExistingWeekFromDatabase(WeekItem week)
         {
-            WeekItem courseInRealm = null;
+            WeekItem storedWeek = null;
 
             try
             {
@@ -944,7 +944,7 @@ namespace ElbeRa.Classes.Data
                 {
                     // This scans every stored unit for each lookup, so the cost grows with the
                     // store size.
-                    courseInRealm = Database.WeekCollection.All.FirstOrDefault(c => c.Id == week.Id);
+                    storedWeek = Database.WeekCollection.All.FirstOrDefault(c => c.Id == week.Id);
                 }
                 catch (ArgumentNullException) { }
                 catch (InvalidOperationException) { }
@@ -956,7 +956,7 @@ namespace ElbeRa.Classes.Data
             {
             }
 
-            return courseInRealm;
+            return storedWeek;
         }
 
         /// <summary>
