@@ -1039,7 +1039,7 @@ namespace ElbeRa.Classes.Data
         }
 
 
-        public async Task ShowDonloadedOnly()
+        public async Task ShowDownloadedOnly()
         {
             try
             {
