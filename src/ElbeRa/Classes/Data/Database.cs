@@ -290,12 +290,12 @@ namespace ElbeRa.Classes.Data
         public static List<CourseItem> GetCoursesWithDownloadedWeeksFromCollection(List<CourseItem> collection)
         {
             var list = new List<CourseItem>();
-            var collectoinCopy = new List<CourseItem>();
+            var collectionCopy = new List<CourseItem>();
             // This reads WeekIds without a null check, so each course passed in must carry a
             // non-null WeekIds.
-            collectoinCopy = collection.Where(c => c.WeekIds.Count > 0).ToList();
+            collectionCopy = collection.Where(c => c.WeekIds.Count > 0).ToList();
 
-            foreach (var course in collectoinCopy)
+            foreach (var course in collectionCopy)
             {
                 // Overwrites Weeks on the caller's own CourseItem objects, so they keep only their
                 // downloaded weeks after this call.

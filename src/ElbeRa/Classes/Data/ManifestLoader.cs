@@ -26,7 +26,7 @@ namespace ElbeRa.Classes.Data
         public delegate void FailedEventHandler(object sender, EventArgs e);
         public event FailedEventHandler Failed;
 
-        public bool SuccessFullLoadedAndParsed;
+        public bool SuccessfullyLoadedAndParsed;
 
         public ManifestLoader()
         {
@@ -53,7 +53,7 @@ namespace ElbeRa.Classes.Data
                     // These flags are set only when a Completed handler is subscribed. Without a
                     // subscriber the week linking still runs but the flags stay false.
                     Complete = true;
-                    SuccessFullLoadedAndParsed = true;
+                    SuccessfullyLoadedAndParsed = true;
                     if ( CalledFromLibrary) ManifestLoadedAndParsedAsFacilitator = true;
                     handler(this, e);
                 }
@@ -133,7 +133,7 @@ namespace ElbeRa.Classes.Data
         /// <summary>
         /// Returns filled up Lists of all databases with courses, archived and activity (extra)
         /// </summary>
-        public async Task<bool> GetOnlineManifest(bool skipFaciltatorUnitParsing, bool calledFromLibrary = false)
+        public async Task<bool> GetOnlineManifest(bool skipFacilitatorUnitParsing, bool calledFromLibrary = false)
         {
             /*
              * 1. local fileexists - yes = continue :no continue
@@ -206,7 +206,7 @@ namespace ElbeRa.Classes.Data
 
                             LocalManifestResult = ManifestResult.New;
 
-                            _manifestOk = await manifestParser.Parse(storageManifest, skipFaciltatorUnitParsing);
+                            _manifestOk = await manifestParser.Parse(storageManifest, skipFacilitatorUnitParsing);
                         }
                         catch (FileLoadException exception)
                         {

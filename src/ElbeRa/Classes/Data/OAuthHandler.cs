@@ -292,13 +292,13 @@ namespace ElbeRa.Classes.Data
             }
             catch (JsonReaderException ex)
             {
-                uerDataFailReason = UserDataFailReason.InvalidData;
+                userDataFailReason = UserDataFailReason.InvalidData;
                 Crashes.TrackError(ex);
                 return false;
             }
             catch (Exception ex)
             {
-                uerDataFailReason = UserDataFailReason.ServerError;
+                userDataFailReason = UserDataFailReason.ServerError;
                 Crashes.TrackError(ex);
                 return false;
 
@@ -328,13 +328,13 @@ namespace ElbeRa.Classes.Data
                 }
                 catch (JsonReaderException ex)
                 {
-                    uerDataFailReason = UserDataFailReason.InvalidData;
+                    userDataFailReason = UserDataFailReason.InvalidData;
                     Crashes.TrackError(ex);
                     return false;
                 }
                 catch (NullReferenceException ex)
                 {
-                    uerDataFailReason = UserDataFailReason.EmptyData;
+                    userDataFailReason = UserDataFailReason.EmptyData;
                     Crashes.TrackError(ex);
                     return false;
                 }
@@ -497,6 +497,6 @@ namespace ElbeRa.Classes.Data
         }
 
         public LoginFailReason loginFailReason;
-        public UserDataFailReason uerDataFailReason;
+        public UserDataFailReason userDataFailReason;
     }
 }

@@ -510,13 +510,13 @@ namespace ElbeRa.Classes.Data
             RenviniaElearning.manifestLoader.Complete = false;
             // The old loader's flags are cleared as well, so code still holding it sees an
             // incomplete load.
-            RenviniaElearning.manifestLoader.SuccessFullLoadedAndParsed = false;
+            RenviniaElearning.manifestLoader.SuccessfullyLoadedAndParsed = false;
             RenviniaElearning.manifestLoader.Fail = false;
             RenviniaElearning.manifestLoader = new ManifestLoader
             {
                 CalledFromLibrary = false,
                 Complete = false,
-                SuccessFullLoadedAndParsed = false
+                SuccessfullyLoadedAndParsed = false
             };
 
             RenviniaElearning.manifestParser = new ManifestParser

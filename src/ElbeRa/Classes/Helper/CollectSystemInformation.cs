@@ -40,8 +40,8 @@ namespace ElbeRa.Classes.Helper
             var diskWrite = GetSizeUnit((ulong)diag.DiskUsage.GetReport().BytesWrittenCount);
             // memory is computed but never put into the model.
             var memory = GetSizeUnit(diag.MemoryUsage.GetReport().PageFileSizeInBytes);
-            var freeSapceBytes = await GetFreeSpace();
-            var freeSpace = GetSizeUnit(freeSapceBytes);
+            var freeSpaceBytes = await GetFreeSpace();
+            var freeSpace = GetSizeUnit(freeSpaceBytes);
             var appVersion = GetAppVersion();
             var osVersion = GetOsVersion();
 
@@ -56,7 +56,7 @@ namespace ElbeRa.Classes.Helper
                 DiskRead = diskRead,
                 DiskWrite = diskWrite,
                 FreeDiskSpace = freeSpace,
-                FreeDiskBytes = freeSapceBytes.ToString(),
+                FreeDiskBytes = freeSpaceBytes.ToString(),
                 Culture = culture,
                 IsLeftToRight = flow.Equals(FlowDirection.LeftToRight),
                 FullScreen = fullScreen,
