@@ -22,16 +22,16 @@ namespace ElbeRa.Classes.Data
 
             KeyDerivationAlgorithmProvider provider = KeyDerivationAlgorithmProvider.OpenAlgorithm(algorithm);
 
-            IBuffer buffSalt = CryptographicBuffer.ConvertStringToBinary(password, BinaryStringEncoding.Utf8);
+            IBuffer buffPassword = CryptographicBuffer.ConvertStringToBinary(password, BinaryStringEncoding.Utf8);
 
-            IBuffer buffPassword = CryptographicBuffer.ConvertStringToBinary(salt, BinaryStringEncoding.Utf8);
+            IBuffer buffSalt = CryptographicBuffer.ConvertStringToBinary(salt, BinaryStringEncoding.Utf8);
 
 
-            KeyDerivationParameters parameters = KeyDerivationParameters.BuildForPbkdf2(buffPassword, iterationCountIn);
+            KeyDerivationParameters parameters = KeyDerivationParameters.BuildForPbkdf2(buffSalt, iterationCountIn);
 
             // The password bytes become the key material, and the salt bytes go into the PBKDF2
             // parameters above.
-            CryptographicKey key1 = provider.CreateKey(buffSalt);
+            CryptographicKey key1 = provider.CreateKey(buffPassword);
 
             IBuffer buffTarget = CryptographicEngine.DeriveKeyMaterial(key1, parameters, targetSize);
 
