@@ -216,9 +216,9 @@ namespace ElbeRa.Classes.Data
             var emergency = false;
             var emergencyModelClass = new EmergencyMode();
             // The first value is the emergency flag; the second reports a failed connection.
-            var (item1, item2) = await emergencyModelClass.GetEmergencyInformation();
-            emergency = item1;
-            saintConnectionError = item2;
+            var (serverEmergency, connectionError) = await emergencyModelClass.GetEmergencyInformation();
+            emergency = serverEmergency;
+            saintConnectionError = connectionError;
             // While emergency mode is simulated, EmergencyMode keeps the value set from outside
             // instead of the server result.
             if (!RenviniaElearning.SimulateEmergencyMode) EmergencyMode = emergency;
