@@ -202,7 +202,7 @@ namespace ElbeRa.Classes.Data
             var tickets = TicketCollection?.All.Where(c => c.RenviniaId == renviniaId).ToList();
             if (tickets != null && tickets?.Count > 0)
             {
-                return tickets.OrderByDescending(c => c.id).Where(c => c.status < 5).FirstOrDefault();
+                return tickets.OrderByDescending(c => c.id).Where(c => c.status < (int)TicketResponseModel.TicketStatus.CLOSED).FirstOrDefault();
             }
             return null;
         }
