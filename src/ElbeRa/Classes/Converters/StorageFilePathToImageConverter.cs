@@ -59,8 +59,7 @@ namespace ElbeRa.Classes.Converters
         public async Task<IReadOnlyList<StorageFile>> GetFilesAsync()
         {
             StorageFolder storageFolder = ApplicationData.Current.LocalFolder;
-            IReadOnlyList<StorageFile> fileList = await storageFolder.GetFilesAsync(CommonFileQuery.OrderByName).AsTask().ConfigureAwait(false);
-            return fileList;
+            return await storageFolder.GetFilesAsync(CommonFileQuery.OrderByName).AsTask().ConfigureAwait(false);
         }
 
         /// <summary>
@@ -72,8 +71,7 @@ namespace ElbeRa.Classes.Converters
         {
             // Needs an absolute path the app is allowed to reach; other paths make the lookup
             // fail.
-            StorageFile imageFile = await StorageFile.GetFileFromPathAsync(path).AsTask().ConfigureAwait(false);
-            return imageFile;
+            return await StorageFile.GetFileFromPathAsync(path).AsTask().ConfigureAwait(false);
         }
 
         /// <summary>
@@ -83,8 +81,7 @@ namespace ElbeRa.Classes.Converters
         /// <returns>The stream.</returns>
         public async Task<IRandomAccessStream> OpenStreamAsync ( StorageFile file)
         {
-            IRandomAccessStream stream = await file.OpenAsync(FileAccessMode.Read).AsTask().ConfigureAwait(false);
-            return stream;
+            return await file.OpenAsync(FileAccessMode.Read).AsTask().ConfigureAwait(false);
         }
     }
 }

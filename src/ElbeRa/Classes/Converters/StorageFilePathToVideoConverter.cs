@@ -51,8 +51,7 @@ namespace ElbeRa.Classes.Converters
         {
             // Needs an absolute path the app is allowed to reach; other paths make the lookup
             // fail.
-            StorageFile videoFile = await StorageFile.GetFileFromPathAsync(path).AsTask().ConfigureAwait(false);
-            return videoFile;
+            return await StorageFile.GetFileFromPathAsync(path).AsTask().ConfigureAwait(false);
         }
 
         /// <summary>
@@ -63,8 +62,7 @@ namespace ElbeRa.Classes.Converters
         public async Task<IRandomAccessStream> OpenStreamAsync(StorageFile file)
         {
             // Opens read-only; the caller owns and must dispose the returned stream.
-            IRandomAccessStream stream = await file.OpenAsync(FileAccessMode.Read).AsTask().ConfigureAwait(false);
-            return stream;
+            return await file.OpenAsync(FileAccessMode.Read).AsTask().ConfigureAwait(false);
         }
     }
 }

@@ -105,8 +105,7 @@ namespace ElbeRa.Classes.Data
             }
             // The reader was loaded with exactly b.Size bytes, so this reads the whole decrypted
             // content.
-            byte[] plainBuffer = ByteDecrypt(a.ReadBuffer((uint)b.Size));
-            return plainBuffer;
+            return ByteDecrypt(a.ReadBuffer((uint)b.Size));
         }
 
         public async Task<IRandomAccessStream> GetAsDecryptRas(StorageFile file)

@@ -227,8 +227,7 @@ namespace ElbeRa.Classes.Data
             try
             { 
                 // A disposed session counts as zero downloaded weeks.
-                var downloaded = WeekCollection.All.Where(c => c.Downloaded == true).Count();
-                return downloaded;
+                return WeekCollection.All.Where(c => c.Downloaded == true).Count();
             }
             catch (ObjectDisposedException)
             {

@@ -61,9 +61,7 @@ namespace ElbeRa.Classes.Data
             using (var httpClient = new HttpClient())
             {
                 var request = new HttpRequestMessage(HttpMethod.Head, url);
-                HttpResponseMessage response = await httpClient.SendAsync(request);
-
-                return response;
+                return await httpClient.SendAsync(request);
             }
         }
 

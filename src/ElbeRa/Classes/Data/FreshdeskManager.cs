@@ -385,8 +385,7 @@ namespace ElbeRa.Classes.Data
                 { 
                 // The read stream stays open and is handed to the multipart content as the
                 // attachment.
-                IRandomAccessStream iras = await file.OpenAsync(FileAccessMode.Read);
-                inputStream = iras;
+                inputStream = await file.OpenAsync(FileAccessMode.Read);
                 }
             catch (NullReferenceException) { }
             catch (System.IO.IOException) { }

@@ -370,8 +370,7 @@ namespace ElbeRa.Classes.Data
         {
             if (item["id"] != null && item["id"].ToString() == courseId)
             {
-                var course = Newtonsoft.Json.JsonConvert.DeserializeObject<CourseItem>(item.ToString());
-                return course;
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<CourseItem>(item.ToString());
             }
             else
             {

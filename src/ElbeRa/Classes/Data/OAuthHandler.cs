@@ -190,9 +190,7 @@ namespace ElbeRa.Classes.Data
                     response = await httpClient.SendAsync(request);
 
 
-                string content = await response.Content.ReadAsStringAsync();
-
-                return content;
+                return await response.Content.ReadAsStringAsync();
      
             }
             catch (HttpRequestException ex)

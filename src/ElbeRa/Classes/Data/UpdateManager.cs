@@ -151,9 +151,7 @@ class UpdateManager
         var currentVersion = new Version((int)localVersion.Major, (int)localVersion.Minor, (int)localVersion.Build, (int)localVersion.Revision);
 
         // Directly compare the remote version with the local version
-        int comparisonResult = appVersion.Version.CompareTo(currentVersion);
-
-        return comparisonResult;
+        return appVersion.Version.CompareTo(currentVersion);
     }
 
 
@@ -168,8 +166,7 @@ class UpdateManager
             var versionAttribute = xml.Root?.Attribute("Version")?.Value;
             if (string.IsNullOrEmpty(versionAttribute))
                 throw new Exception("Version attribute is missing or empty.");
-            var version = new AppVersion(versionAttribute);
-            return version;
+            return new AppVersion(versionAttribute);
         }
         catch (Exception ex)
         {

@@ -104,8 +104,7 @@ namespace ElbeRa.Classes.Helper
             ulong minor = (version & 0x0000FFFF00000000L) >> 32;
             ulong build = (version & 0x00000000FFFF0000L) >> 16;
             ulong revision = (version & 0x000000000000FFFFL);
-            string osVersion = $"{major}.{minor}.{build}.{revision}";
-            return osVersion;
+            return $"{major}.{minor}.{build}.{revision}";
         }
         public static string GetAppVersion()
         {

@@ -142,8 +142,7 @@ namespace ElbeRa.Classes.Library
                 deleteMessage.DefaultCommandIndex = 0;
 
                 var result = await deleteMessage.ShowAsync();
-                var cmd = result;
-                switch ((int)cmd.Id)
+                switch ((int)result.Id)
                 {
                     case 0:
                         Analytics.TrackEvent("Week manually deleted");
