@@ -22,7 +22,7 @@ class UpdateManager
         {
             // Get the current local version of the app
             var localVersion = Package.Current.Id.Version;
-            var currentVersion = new Version((int)localVersion.Major, (int)localVersion.Minor, (int)localVersion.Build, (int)localVersion.Revision);
+            var currentVersion = new Version(localVersion.Major, localVersion.Minor, localVersion.Build, localVersion.Revision);
 
             var userConfirmed = await DialogBuilder.TwoButtonDialog(string.Format("Your version is: {0}\nDo you want to download the new version?", currentVersion), "Yes", "No", "Version " + remoteVersion.VersionString + " is available");
             // Only a result of 0 starts the download; any other result leaves without doing
@@ -136,7 +136,7 @@ class UpdateManager
             var localVersion = Package.Current.Id.Version;
             // A local Major of 0 always reports no update, whatever the remote version.
             if (localVersion.Major == 0) return false;
-            var currentVersion = new Version((int)localVersion.Major, (int)localVersion.Minor, (int)localVersion.Build, (int)localVersion.Revision);
+            var currentVersion = new Version(localVersion.Major, localVersion.Minor, localVersion.Build, localVersion.Revision);
             return appVersion.Version.CompareTo(currentVersion) > 0;
     }
 
@@ -148,7 +148,7 @@ class UpdateManager
     {
         // Get the current local version of the app
         var localVersion = Package.Current.Id.Version;
-        var currentVersion = new Version((int)localVersion.Major, (int)localVersion.Minor, (int)localVersion.Build, (int)localVersion.Revision);
+        var currentVersion = new Version(localVersion.Major, localVersion.Minor, localVersion.Build, localVersion.Revision);
 
         // Directly compare the remote version with the local version
         return appVersion.Version.CompareTo(currentVersion);
