@@ -62,7 +62,7 @@ namespace ElbeRa.Classes.Data
                         TicketResponseModel trm = null;
                         // The current user's email is used rather than one stored with the ticket;
                         // CurrentUser is dereferenced without a null check here.
-                        FormModel fm = new FormModel()
+                        FormModel formModel = new FormModel()
                             {
                             Email = RenviniaElearning.CurrentUser.Email,
                             UserData = unsentTicket.UserData,
@@ -79,7 +79,7 @@ namespace ElbeRa.Classes.Data
                             SystemInformation = JsonConvert.SerializeObject(RenviniaElearning.SystemInfo)
                             };
 
-                        (success, trm) = await RenviniaElearning.FdManager.CreateTicket(fm, unsentTicket.priority, unsentTicket.status, true);
+                        (success, trm) = await RenviniaElearning.FdManager.CreateTicket(formModel, unsentTicket.priority, unsentTicket.status, true);
                         if (!success)
                             {
                             // A failed resend with no response object removes the stored ticket; a
