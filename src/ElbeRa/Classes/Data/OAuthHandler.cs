@@ -239,16 +239,16 @@ namespace ElbeRa.Classes.Data
 
                 returnValue = await response.Content.ReadAsStringAsync();
             }
-            catch (InvalidOperationException exi)
+            catch (InvalidOperationException ex)
             {
 
-                Dictionary<string,string> ex = new Dictionary<string, string>();
+                Dictionary<string,string> properties = new Dictionary<string, string>();
 
-                ex.Add("Error:", "Oauth Error / Get Manifest");
-                ex.Add("User",  RenviniaElearning.CurrentUser.Id);
-                ex.Add("Onlinestatus", RenviniaElearning.RenviniaStatus.OnlineStatus.ToString());
+                properties.Add("Error:", "Oauth Error / Get Manifest");
+                properties.Add("User",  RenviniaElearning.CurrentUser.Id);
+                properties.Add("Onlinestatus", RenviniaElearning.RenviniaStatus.OnlineStatus.ToString());
 
-                Crashes.TrackError(exi,ex);
+                Crashes.TrackError(ex,properties);
                 DialogBuilder.SingleOkButtonDialog(RenviniaElearning.loader.GetString("errorLogin/Text"), "");
             }
             return returnValue;
