@@ -78,7 +78,7 @@ namespace ElbeRa.Classes.Data
 
         public event NumAllCoursesKnownEventHandler NumAllCoursesKnown;
         public delegate void NumAllCoursesKnownEventHandler(object sender, EventArgs e, int totalCourses);
-        private void FireAllNumAllCoursesKnown(EventArgs e, int totalCourses)
+        private void FireNumAllCoursesKnown(EventArgs e, int totalCourses)
         {
             NumAllCoursesKnownEventHandler handler = NumAllCoursesKnown;
             if (handler != null) handler(this, e, totalCourses);
@@ -429,7 +429,7 @@ namespace ElbeRa.Classes.Data
             // Subscribers learn the total before any course is parsed, so they can size progress
             // displays up front. The count includes only courses that survived the availableFiles
             // filter in ParseJArray.
-            FireAllNumAllCoursesKnown(EventArgs.Empty, NumTotalCourses);
+            FireNumAllCoursesKnown(EventArgs.Empty, NumTotalCourses);
             // A missing or unparsable serverTime falls back to the current UTC time. With that
             // fallback, AdjustLocalTime sees almost no offset.
             ServerTime = DateTime.TryParse(jObject["serverTime"]?.ToString(), out var serverTime) ? serverTime : DateTime.UtcNow;
