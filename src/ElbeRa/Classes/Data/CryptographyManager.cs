@@ -105,8 +105,7 @@ namespace ElbeRa.Classes.Data
             }
             // The reader was loaded with exactly b.Size bytes, so this reads the whole decrypted
             // content.
-            byte[] plainBuffer = ByteDecrypt(a.ReadBuffer((uint)b.Size));
-            return plainBuffer;
+            return ByteDecrypt(a.ReadBuffer((uint)b.Size));
         }
 
         public async Task<IRandomAccessStream> GetAsDecryptRas(StorageFile file)
@@ -135,7 +134,7 @@ namespace ElbeRa.Classes.Data
         /// Returns null on any failure, and also when the source is empty, since no target is then
         /// created.
         /// </summary>
-        public async Task<StorageFile> WriteToDecrpytedFile(StorageFile file, StorageFolder targetFolder, string newFileName)
+        public async Task<StorageFile> WriteToDecryptedFile(StorageFile file, StorageFolder targetFolder, string newFileName)
         {
             StorageFile TargetFile = null;
 
@@ -164,7 +163,7 @@ namespace ElbeRa.Classes.Data
         /// targetFolder under newFileName. Returns null on any failure, and also when the source
         /// is empty, since no target is then created.
         /// </summary>
-        public async Task<StorageFile> WriteToEncrpytedFile(StorageFile file, StorageFolder targetFolder, string newFileName)
+        public async Task<StorageFile> WriteToEncryptedFile(StorageFile file, StorageFolder targetFolder, string newFileName)
         {
             StorageFile TargetFile = null;
 

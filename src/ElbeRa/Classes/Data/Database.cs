@@ -202,7 +202,7 @@ namespace ElbeRa.Classes.Data
             var tickets = TicketCollection?.All.Where(c => c.RenviniaId == renviniaId).ToList();
             if (tickets != null && tickets?.Count > 0)
             {
-                return tickets.OrderByDescending(c => c.id).Where(c => c.status < 5).FirstOrDefault();
+                return tickets.OrderByDescending(c => c.id).Where(c => c.status < (int)TicketResponseModel.TicketStatus.CLOSED).FirstOrDefault();
             }
             return null;
         }
@@ -227,8 +227,7 @@ namespace ElbeRa.Classes.Data
             try
             { 
                 // A disposed session counts as zero downloaded weeks.
-                var downloaded = WeekCollection.All.Where(c => c.Downloaded == true).Count();
-                return downloaded;
+                return WeekCollection.All.Where(c => c.Downloaded == true).Count();
             }
             catch (ObjectDisposedException)
             {
@@ -290,12 +289,12 @@ namespace ElbeRa.Classes.Data
         public static List<CourseItem> GetCoursesWithDownloadedWeeksFromCollection(List<CourseItem> collection)
         {
             var list = new List<CourseItem>();
-            var collectoinCopy = new List<CourseItem>();
+            var collectionCopy = new List<CourseItem>();
             // This reads WeekIds without a null check, so each course passed in must carry a
             // non-null WeekIds.
-            collectoinCopy = collection.Where(c => c.WeekIds.Count > 0).ToList();
+            collectionCopy = collection.Where(c => c.WeekIds.Count > 0).ToList();
 
-            foreach (var course in collectoinCopy)
+            foreach (var course in collectionCopy)
             {
                 // Overwrites Weeks on the caller's own CourseItem objects, so they keep only their
                 // downloaded weeks after this call.

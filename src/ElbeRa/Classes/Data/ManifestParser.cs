@@ -78,7 +78,7 @@ namespace ElbeRa.Classes.Data
 
         public event NumAllCoursesKnownEventHandler NumAllCoursesKnown;
         public delegate void NumAllCoursesKnownEventHandler(object sender, EventArgs e, int totalCourses);
-        private void FireAllNumAllCoursesKnown(EventArgs e, int totalCourses)
+        private void FireNumAllCoursesKnown(EventArgs e, int totalCourses)
         {
             NumAllCoursesKnownEventHandler handler = NumAllCoursesKnown;
             if (handler != null) handler(this, e, totalCourses);
@@ -370,8 +370,7 @@ namespace ElbeRa.Classes.Data
         {
             if (item["id"] != null && item["id"].ToString() == courseId)
             {
-                var course = Newtonsoft.Json.JsonConvert.DeserializeObject<CourseItem>(item.ToString());
-                return course;
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<CourseItem>(item.ToString());
             }
             else
             {
@@ -430,7 +429,7 @@ namespace ElbeRa.Classes.Data
             // Subscribers learn the total before any course is parsed, so they can size progress
             // displays up front. The count includes only courses that survived the availableFiles
             // filter in ParseJArray.
-            FireAllNumAllCoursesKnown(EventArgs.Empty, NumTotalCourses);
+            FireNumAllCoursesKnown(EventArgs.Empty, NumTotalCourses);
             // A missing or unparsable serverTime falls back to the current UTC time. With that
             // fallback, AdjustLocalTime sees almost no offset.
             ServerTime = DateTime.TryParse(jObject["serverTime"]?.ToString(), out var serverTime) ? serverTime : DateTime.UtcNow;
@@ -936,7 +935,7 @@ namespace ElbeRa.Classes.Data
 
         public WeekItem? GetExistingWeekFromDatabase(WeekItem week)
         {
-            WeekItem courseInRealm = null;
+            WeekItem storedWeek = null;
 
             try
             {
@@ -944,7 +943,7 @@ namespace ElbeRa.Classes.Data
                 {
                     // This scans every stored unit for each lookup, so the cost grows with the
                     // store size.
-                    courseInRealm = Database.WeekCollection.All.FirstOrDefault(c => c.Id == week.Id);
+                    storedWeek = Database.WeekCollection.All.FirstOrDefault(c => c.Id == week.Id);
                 }
                 catch (ArgumentNullException) { }
                 catch (InvalidOperationException) { }
@@ -956,7 +955,7 @@ namespace ElbeRa.Classes.Data
             {
             }
 
-            return courseInRealm;
+            return storedWeek;
         }
 
         /// <summary>
@@ -1039,7 +1038,7 @@ namespace ElbeRa.Classes.Data
         }
 
 
-        public async Task ShowDonloadedOnly()
+        public async Task ShowDownloadedOnly()
         {
             try
             {

@@ -190,9 +190,7 @@ namespace ElbeRa.Classes.Data
                     response = await httpClient.SendAsync(request);
 
 
-                string content = await response.Content.ReadAsStringAsync();
-
-                return content;
+                return await response.Content.ReadAsStringAsync();
      
             }
             catch (HttpRequestException ex)
@@ -241,16 +239,16 @@ namespace ElbeRa.Classes.Data
 
                 returnValue = await response.Content.ReadAsStringAsync();
             }
-            catch (InvalidOperationException exi)
+            catch (InvalidOperationException ex)
             {
 
-                Dictionary<string,string> ex = new Dictionary<string, string>();
+                Dictionary<string,string> properties = new Dictionary<string, string>();
 
-                ex.Add("Error:", "Oauth Error / Get Manifest");
-                ex.Add("User",  RenviniaElearning.CurrentUser.Id);
-                ex.Add("Onlinestatus", RenviniaElearning.RenviniaStatus.OnlineStatus.ToString());
+                properties.Add("Error:", "Oauth Error / Get Manifest");
+                properties.Add("User",  RenviniaElearning.CurrentUser.Id);
+                properties.Add("Onlinestatus", RenviniaElearning.RenviniaStatus.OnlineStatus.ToString());
 
-                Crashes.TrackError(exi,ex);
+                Crashes.TrackError(ex,properties);
                 DialogBuilder.SingleOkButtonDialog(RenviniaElearning.loader.GetString("errorLogin/Text"), "");
             }
             return returnValue;
@@ -292,13 +290,13 @@ namespace ElbeRa.Classes.Data
             }
             catch (JsonReaderException ex)
             {
-                uerDataFailReason = UserDataFailReason.InvalidData;
+                userDataFailReason = UserDataFailReason.InvalidData;
                 Crashes.TrackError(ex);
                 return false;
             }
             catch (Exception ex)
             {
-                uerDataFailReason = UserDataFailReason.ServerError;
+                userDataFailReason = UserDataFailReason.ServerError;
                 Crashes.TrackError(ex);
                 return false;
 
@@ -328,13 +326,13 @@ namespace ElbeRa.Classes.Data
                 }
                 catch (JsonReaderException ex)
                 {
-                    uerDataFailReason = UserDataFailReason.InvalidData;
+                    userDataFailReason = UserDataFailReason.InvalidData;
                     Crashes.TrackError(ex);
                     return false;
                 }
                 catch (NullReferenceException ex)
                 {
-                    uerDataFailReason = UserDataFailReason.EmptyData;
+                    userDataFailReason = UserDataFailReason.EmptyData;
                     Crashes.TrackError(ex);
                     return false;
                 }
@@ -497,6 +495,6 @@ namespace ElbeRa.Classes.Data
         }
 
         public LoginFailReason loginFailReason;
-        public UserDataFailReason uerDataFailReason;
+        public UserDataFailReason userDataFailReason;
     }
 }

@@ -22,7 +22,7 @@ class UpdateManager
         {
             // Get the current local version of the app
             var localVersion = Package.Current.Id.Version;
-            var currentVersion = new Version((int)localVersion.Major, (int)localVersion.Minor, (int)localVersion.Build, (int)localVersion.Revision);
+            var currentVersion = new Version(localVersion.Major, localVersion.Minor, localVersion.Build, localVersion.Revision);
 
             var userConfirmed = await DialogBuilder.TwoButtonDialog(string.Format("Your version is: {0}\nDo you want to download the new version?", currentVersion), "Yes", "No", "Version " + remoteVersion.VersionString + " is available");
             // Only a result of 0 starts the download; any other result leaves without doing
@@ -136,7 +136,7 @@ class UpdateManager
             var localVersion = Package.Current.Id.Version;
             // A local Major of 0 always reports no update, whatever the remote version.
             if (localVersion.Major == 0) return false;
-            var currentVersion = new Version((int)localVersion.Major, (int)localVersion.Minor, (int)localVersion.Build, (int)localVersion.Revision);
+            var currentVersion = new Version(localVersion.Major, localVersion.Minor, localVersion.Build, localVersion.Revision);
             return appVersion.Version.CompareTo(currentVersion) > 0;
     }
 
@@ -148,12 +148,10 @@ class UpdateManager
     {
         // Get the current local version of the app
         var localVersion = Package.Current.Id.Version;
-        var currentVersion = new Version((int)localVersion.Major, (int)localVersion.Minor, (int)localVersion.Build, (int)localVersion.Revision);
+        var currentVersion = new Version(localVersion.Major, localVersion.Minor, localVersion.Build, localVersion.Revision);
 
         // Directly compare the remote version with the local version
-        int comparisonResult = appVersion.Version.CompareTo(currentVersion);
-
-        return comparisonResult;
+        return appVersion.Version.CompareTo(currentVersion);
     }
 
 
@@ -168,8 +166,7 @@ class UpdateManager
             var versionAttribute = xml.Root?.Attribute("Version")?.Value;
             if (string.IsNullOrEmpty(versionAttribute))
                 throw new Exception("Version attribute is missing or empty.");
-            var version = new AppVersion(versionAttribute);
-            return version;
+            return new AppVersion(versionAttribute);
         }
         catch (Exception ex)
         {

@@ -40,8 +40,8 @@ namespace ElbeRa.Classes.Helper
             var diskWrite = GetSizeUnit((ulong)diag.DiskUsage.GetReport().BytesWrittenCount);
             // memory is computed but never put into the model.
             var memory = GetSizeUnit(diag.MemoryUsage.GetReport().PageFileSizeInBytes);
-            var freeSapceBytes = await GetFreeSpace();
-            var freeSpace = GetSizeUnit(freeSapceBytes);
+            var freeSpaceBytes = await GetFreeSpace();
+            var freeSpace = GetSizeUnit(freeSpaceBytes);
             var appVersion = GetAppVersion();
             var osVersion = GetOsVersion();
 
@@ -56,7 +56,7 @@ namespace ElbeRa.Classes.Helper
                 DiskRead = diskRead,
                 DiskWrite = diskWrite,
                 FreeDiskSpace = freeSpace,
-                FreeDiskBytes = freeSapceBytes.ToString(),
+                FreeDiskBytes = freeSpaceBytes.ToString(),
                 Culture = culture,
                 IsLeftToRight = flow.Equals(FlowDirection.LeftToRight),
                 FullScreen = fullScreen,
@@ -104,8 +104,7 @@ namespace ElbeRa.Classes.Helper
             ulong minor = (version & 0x0000FFFF00000000L) >> 32;
             ulong build = (version & 0x00000000FFFF0000L) >> 16;
             ulong revision = (version & 0x000000000000FFFFL);
-            string osVersion = $"{major}.{minor}.{build}.{revision}";
-            return osVersion;
+            return $"{major}.{minor}.{build}.{revision}";
         }
         public static string GetAppVersion()
         {
