@@ -549,15 +549,15 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
         }
 
         private object
-        get_98_WeekItem_WeekDownloadManger(object instance) 
+        get_98_WeekItem_WeekDownloadManager(object instance) 
         {
-            return ((global::ElbeRa.Classes.DataModel.WeekItem)instance).WeekDownloadManger;
+            return ((global::ElbeRa.Classes.DataModel.WeekItem)instance).WeekDownloadManager;
         }
 
         private void
-        set_98_WeekItem_WeekDownloadManger(object instance, object Value) 
+        set_98_WeekItem_WeekDownloadManager(object instance, object Value) 
         {
-            ((global::ElbeRa.Classes.DataModel.WeekItem)instance).WeekDownloadManger = (global::ElbeRa.Classes.Data.DownloadManager) Value;
+            ((global::ElbeRa.Classes.DataModel.WeekItem)instance).WeekDownloadManager = (global::ElbeRa.Classes.Data.DownloadManager) Value;
         }
 
         private object

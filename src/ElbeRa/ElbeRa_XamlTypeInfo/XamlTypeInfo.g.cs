@@ -297,7 +297,7 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
                     break;
                 case "ElbeRa.Classes.DataModel.StudentItem.CurrentUnit":
                     utype = (global::ElbeRa.ElbeRa_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ElbeRa.Classes.DataModel.StudentItem");
-                    member = new global::ElbeRa.ElbeRa_XamlTypeInfo.XamlMember(this, "CurrentUnit", "ElbeRa.Classes.DataModel.StudenCurrentUnit");
+                    member = new global::ElbeRa.ElbeRa_XamlTypeInfo.XamlMember(this, "CurrentUnit", "ElbeRa.Classes.DataModel.StudentCurrentUnit");
                     member.Getter = get_47_StudentItem_CurrentUnit;
                     member.Setter = set_47_StudentItem_CurrentUnit;
                     break;
@@ -601,11 +601,11 @@ namespace ElbeRa.ElbeRa_XamlTypeInfo
                     member.Getter = get_97_WeekItem_gvi;
                     member.Setter = set_97_WeekItem_gvi;
                     break;
-                case "ElbeRa.Classes.DataModel.WeekItem.WeekDownloadManger":
+                case "ElbeRa.Classes.DataModel.WeekItem.WeekDownloadManager":
                     utype = (global::ElbeRa.ElbeRa_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ElbeRa.Classes.DataModel.WeekItem");
-                    member = new global::ElbeRa.ElbeRa_XamlTypeInfo.XamlMember(this, "WeekDownloadManger", "ElbeRa.Classes.Data.DownloadManager");
-                    member.Getter = get_98_WeekItem_WeekDownloadManger;
-                    member.Setter = set_98_WeekItem_WeekDownloadManger;
+                    member = new global::ElbeRa.ElbeRa_XamlTypeInfo.XamlMember(this, "WeekDownloadManager", "ElbeRa.Classes.Data.DownloadManager");
+                    member.Getter = get_98_WeekItem_WeekDownloadManager;
+                    member.Setter = set_98_WeekItem_WeekDownloadManager;
                     break;
                 case "ElbeRa.Classes.DataModel.WeekItem.WeekCourseDataOperations":
                     utype = (global::ElbeRa.ElbeRa_XamlTypeInfo.XamlUserType)GetXamlTypeByName("ElbeRa.Classes.DataModel.WeekItem");
