@@ -98,34 +98,34 @@ namespace ElbeRa.Classes.Data
         /// </summary>
         public async Task<byte[]> GetAsDecryptBytes(StorageFile file)
         {
-            (DataReader a, InMemoryRandomAccessStream b) = await GetDataReader(file);
-            if (a == null)
+            (DataReader reader, InMemoryRandomAccessStream stream) = await GetDataReader(file);
+            if (reader == null)
             {
                 return null;
             }
-            // The reader was loaded with exactly b.Size bytes, so this reads the whole decrypted
+            // The reader was loaded with exactly stream.Size bytes, so this reads the whole decrypted
             // content.
-            return ByteDecrypt(a.ReadBuffer((uint)b.Size));
+            return ByteDecrypt(reader.ReadBuffer((uint)stream.Size));
         }
 
         public async Task<IRandomAccessStream> GetAsDecryptRas(StorageFile file)
         {
-            (DataReader a, InMemoryRandomAccessStream b) = await GetDataReader(file);
-            if (a != null)
+            (DataReader reader, InMemoryRandomAccessStream stream) = await GetDataReader(file);
+            if (reader != null)
             {
-                byte[] plainBuffer = ByteDecrypt(a.ReadBuffer((uint)b.Size));
+                byte[] plainBuffer = ByteDecrypt(reader.ReadBuffer((uint)stream.Size));
             }
             // Returns the decrypted in-memory stream, or null when unprotecting failed.
-            return b;
+            return stream;
         }
 
         public async Task<string> GetAsDecryptedString(StorageFile file)
         {
-            (DataReader a, InMemoryRandomAccessStream b) = await GetDataReader(file);
-            if (a != null)
+            (DataReader reader, InMemoryRandomAccessStream stream) = await GetDataReader(file);
+            if (reader != null)
             {
                 // Decrypted bytes are read as UTF-8 text.
-                return StringDecrypt(a.ReadBuffer((uint)b.Size));
+                return StringDecrypt(reader.ReadBuffer((uint)stream.Size));
             }
             return null; 
         }
